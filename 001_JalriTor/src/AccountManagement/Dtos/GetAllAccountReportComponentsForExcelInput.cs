@@ -1,0 +1,20 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.AccountManagement.Dtos
+{
+    /// <summary>
+    /// Export filters for report components, without paging or sorting.
+    /// </summary>
+    public class GetAllAccountReportComponentsForExcelInput
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int IsActiveFilter { get; set; }
+
+        public int? MaxDisplayOrderFilter { get; set; }
+        public int? MinDisplayOrderFilter { get; set; }
+
+    }
+}

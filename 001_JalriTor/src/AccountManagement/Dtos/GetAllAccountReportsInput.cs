@@ -1,0 +1,21 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.AccountManagement.Dtos
+{
+    /// <summary>
+    /// Paged and sorted list filters for account reports.
+    /// </summary>
+    public class GetAllAccountReportsInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int IsActiveFilter { get; set; }
+
+        public int? MaxDisplayOrderFilter { get; set; }
+        public int? MinDisplayOrderFilter { get; set; }
+
+        public string PrintingReportTypeNameFilter { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.AccountManagement.Dtos
+{
+    /// <summary>
+    /// Paged and sorted list filters for aging intervals.
+    /// </summary>
+    public class GetAllAgingIntervalsInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int IsActiveFilter { get; set; }
+
+        public int? MaxDisplayOrderFilter { get; set; }
+        public int? MinDisplayOrderFilter { get; set; }
+
+        public int? MaxIntervalFilter { get; set; }
+        public int? MinIntervalFilter { get; set; }
+
+    }
+}

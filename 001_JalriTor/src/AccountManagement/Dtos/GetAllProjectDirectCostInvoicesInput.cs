@@ -1,0 +1,34 @@
+using Abp.Application.Services.Dto;
+using System;
+
+namespace JalriTor.AccountManagement.Dtos
+{
+    /// <summary>
+    /// Paged and sorted list filters for direct cost invoices.
+    /// </summary>
+    public class GetAllProjectDirectCostInvoicesInput : PagedAndSortedResultRequestDto
+    {
+        /// <summary>
+        /// Non-nullable, so an omitted value arrives as 0.
+        /// </summary>
+        public int ProjectId { get; set; }
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public string InvoiceNumberFilter { get; set; }
+
+        public DateTime? MaxInvoiceDateFilter { get; set; }
+        public DateTime? MinInvoiceDateFilter { get; set; }
+
+        public DateTime? MaxDueMonthFilter { get; set; }
+        public DateTime? MinDueMonthFilter { get; set; }
+
+        public Guid? ReferenceIdFilter { get; set; }
+
+        public decimal? MaxTotalAmountFilter { get; set; }
+        public decimal? MinTotalAmountFilter { get; set; }
+
+        public string ProjectNameFilter { get; set; }
+    }
+}

@@ -1,0 +1,47 @@
+using Abp.Application.Services.Dto;
+using System;
+
+namespace JalriTor.AccountManagement.Dtos
+{
+    /// <summary>
+    /// Export filters for request payment transactions, without paging or sorting.
+    /// </summary>
+    public class GetAllRequestPaymentTransactionsForExcelInput
+    {
+        public string Filter { get; set; }
+
+        /// <summary>
+        /// Each Max/Min pair is an optional range, and null leaves that end open.
+        /// </summary>
+        public DateTime? MaxTransactionDateFilter { get; set; }
+        public DateTime? MinTransactionDateFilter { get; set; }
+
+        public string ChequeNumberFilter { get; set; }
+
+        public decimal? MaxAmountFilter { get; set; }
+        public decimal? MinAmountFilter { get; set; }
+
+        public string RemarksFilter { get; set; }
+
+        public DateTime? MaxReceivingDateFilter { get; set; }
+        public DateTime? MinReceivingDateFilter { get; set; }
+
+        public string ReceivedByFilter { get; set; }
+
+        /// <summary>
+        /// Nullable, so null means no reference filter.
+        /// </summary>
+        public Guid? ReferenceIdFilter { get; set; }
+
+        public string RequestMainDescriptionFilter { get; set; }
+
+        public string BusinessPartyNameFilter { get; set; }
+
+        public string PaymentTypeNameFilter { get; set; }
+
+        public string ProjectNameFilter { get; set; }
+
+        public string RequestTypeNameFilter { get; set; }
+
+    }
+}

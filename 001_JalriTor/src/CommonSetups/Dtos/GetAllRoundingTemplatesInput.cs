@@ -1,0 +1,13 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetAllRoundingTemplatesInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int IsDefaultFilter { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetBusinessPartyRoleForEditOutput
+    {
+        public CreateOrEditBusinessPartyRoleDto BusinessPartyRole { get; set; }
+    }
+}

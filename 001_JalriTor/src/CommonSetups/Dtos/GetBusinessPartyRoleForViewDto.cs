@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetBusinessPartyRoleForViewDto
+    {
+        public BusinessPartyRoleDto BusinessPartyRole { get; set; }
+    }
+}

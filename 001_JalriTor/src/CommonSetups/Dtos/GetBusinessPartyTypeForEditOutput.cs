@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetBusinessPartyTypeForEditOutput
+    {
+        public CreateOrEditBusinessPartyTypeDto BusinessPartyType { get; set; }
+    }
+}

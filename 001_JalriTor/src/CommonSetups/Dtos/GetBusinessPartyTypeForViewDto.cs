@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetBusinessPartyTypeForViewDto
+    {
+        public BusinessPartyTypeDto BusinessPartyType { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetCertificateTypeForEditOutput
+    {
+        public CreateOrEditCertificateTypeDto CertificateType { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetCertificateTypeForViewDto
+    {
+        public CertificateTypeDto CertificateType { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetDepartmentForEditOutput
+    {
+        public CreateOrEditDepartmentDto Department { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetDepartmentForViewDto
+    {
+        public DepartmentDto Department { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetDocumentDownloadTrackingForEditOutput
+    {
+        public CreateOrEditDocumentDownloadTrackingDto DocumentDownloadTracking { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetDocumentDownloadTrackingForViewDto
+    {
+        public DocumentDownloadTrackingDto DocumentDownloadTracking { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetHolidayForEditOutput
+    {
+        public CreateOrEditHolidayDto Holiday { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetHolidayForViewDto
+    {
+        public HolidayDto Holiday { get; set; }
+    }
+}

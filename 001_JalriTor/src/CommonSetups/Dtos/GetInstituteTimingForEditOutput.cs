@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetInstituteTimingForEditOutput
+    {
+        public CreateOrEditInstituteTimingDto InstituteTiming { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetInstituteTimingForViewDto
+    {
+        public InstituteTimingDto InstituteTiming { get; set; }
+    }
+}

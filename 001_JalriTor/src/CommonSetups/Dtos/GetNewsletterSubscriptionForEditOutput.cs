@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetNewsletterSubscriptionForEditOutput
+    {
+        public CreateOrEditNewsletterSubscriptionDto NewsletterSubscription { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetNewsletterSubscriptionForViewDto
+    {
+        public NewsletterSubscriptionDto NewsletterSubscription { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetOccupationForEditOutput
+    {
+        public CreateOrEditOccupationDto Occupation { get; set; }
+    }
+}

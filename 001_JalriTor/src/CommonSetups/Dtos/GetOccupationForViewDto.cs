@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetOccupationForViewDto
+    {
+        public OccupationDto Occupation { get; set; }
+    }
+}

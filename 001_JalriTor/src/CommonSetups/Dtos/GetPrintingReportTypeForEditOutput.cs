@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetPrintingReportTypeForEditOutput
+    {
+        public CreateOrEditPrintingReportTypeDto PrintingReportType { get; set; }
+    }
+}

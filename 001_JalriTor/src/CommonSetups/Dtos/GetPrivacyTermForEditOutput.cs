@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetPrivacyTermForEditOutput
+    {
+        public CreateOrEditPrivacyTermDto PrivacyTerm { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetPrivacyTermForViewDto
+    {
+        public PrivacyTermDto PrivacyTerm { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetProrityForEditOutput
+    {
+        public CreateOrEditProrityDto Prority { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetProrityForViewDto
+    {
+        public ProrityDto Prority { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetRelationshipForEditOutput
+    {
+        public CreateOrEditRelationshipDto Relationship { get; set; }
+    }
+}

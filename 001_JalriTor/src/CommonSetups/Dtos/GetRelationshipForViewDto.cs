@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class GetRelationshipForViewDto
+    {
+        public RelationshipDto Relationship { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.CommonSetups.Dtos
+{
+    /// <summary>
+    /// Id and display name pair for picking the metadata side of a report type metadata link.
+    /// </summary>
+    public class ReportTypeMetadataMetadataLookupTableDto
+    {
+		public int Id { get; set; }
+
+		public string DisplayName { get; set; }
+
+    }
+}

@@ -1,0 +1,15 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.CustomerSetups.Dtos
+{
+    /// <summary>
+    /// Same filters as the paged input, but with no paging or sorting.
+    /// </summary>
+    public class GetAllCustomerCategoriesForExcelInput
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+    }
+}

@@ -1,0 +1,19 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.CustomerSetups.Dtos
+{
+    /// <summary>
+    /// Same filters as the paged input, but without paging or sorting.
+    /// </summary>
+    public class GetAllCustomerTypesForExcelInput
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int? IsActiveFilter { get; set; }
+
+        public int? IsDefaultFilter { get; set; }
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.ExamManagement.Dtos
+{
+	public class DivisionMarkGradeSubjectLookupTableDto
+	{
+		public int Id { get; set; }
+
+		public string DisplayName { get; set; }
+
+	}
+}

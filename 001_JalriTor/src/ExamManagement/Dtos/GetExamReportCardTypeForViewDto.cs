@@ -1,0 +1,11 @@
+namespace JalriTor.ExamManagement.Dtos
+{
+    /// <summary>
+    /// View row wrapping one report card type.
+    /// </summary>
+    public class GetExamReportCardTypeForViewDto
+    {
+        public ExamReportCardTypeDto ExamReportCardType { get; set; }
+
+    }
+}

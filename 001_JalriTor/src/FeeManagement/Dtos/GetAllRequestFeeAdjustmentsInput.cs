@@ -1,0 +1,35 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.FeeManagement.Dtos
+{
+    /// <summary>
+    /// Fee adjustment request list filters with Abp paging and sorting.
+    /// </summary>
+    public class GetAllRequestFeeAdjustmentsInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+
+        public string ReasonFilter { get; set; }
+
+        /// <summary>
+        /// Nullable min and max pairs, so either bound can be left open.
+        /// </summary>
+        public decimal? MaxAdjustedAmountFilter { get; set; }
+
+        public decimal? MinAdjustedAmountFilter { get; set; }
+
+        public decimal? MaxDiscountAmountFilter { get; set; }
+
+        public decimal? MinDiscountAmountFilter { get; set; }
+
+        public decimal? MaxReceiveableAmountFilter { get; set; }
+
+        public decimal? MinReceiveableAmountFilter { get; set; }
+
+        public string RequestMainDescriptionFilter { get; set; }
+
+        public string RequestTypeNameFilter { get; set; }
+
+        public string StudentFeeComponentNameFilter { get; set; }
+    }
+}

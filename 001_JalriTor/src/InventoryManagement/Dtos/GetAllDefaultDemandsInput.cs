@@ -1,0 +1,22 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.InventoryManagement.Dtos
+{
+    /// <summary>
+    /// Paged, sorted default demand list request with the same filters as the export.
+    /// </summary>
+    public class GetAllDefaultDemandsInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+
+        public string DescriptionFilter { get; set; }
+
+        /// <summary>
+        /// A null bound leaves that side of the quantity range open.
+        /// </summary>
+        public double? MaxDefaultQuantityFilter { get; set; }
+        public double? MinDefaultQuantityFilter { get; set; }
+
+        public string ProductNameFilter { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using Abp.Application.Services.Dto;
+using System.ComponentModel.DataAnnotations;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+	/// <summary>
+	/// Name must be 1 to 100 characters when it is validated.
+	/// </summary>
+	public class CreateOrEditProductCategoryDto : EntityDto<int?>
+    {
+
+		[Required]
+		[StringLength(100, MinimumLength = 1)]
+		public string Name { get; set; }
+
+		public RemovalStrategy ForceRemovalStrategy { get; set; }
+
+		public CostingMethod CostingMethod { get; set; }
+		
+
+    }
+}

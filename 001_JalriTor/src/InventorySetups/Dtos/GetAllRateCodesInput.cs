@@ -1,0 +1,20 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+    /// <summary>
+    /// Paged list request for rate codes; IsDefaultFilter binds as 0 when unset.
+    /// </summary>
+    public class GetAllRateCodesInput : PagedAndSortedResultRequestDto
+    {
+
+        public string Filter { get; set; }
+
+        public string CodeFilter { get; set; }
+
+        public int IsDefaultFilter { get; set; }
+
+        public string ProductNameFilter { get; set; }
+
+    }
+}

@@ -1,0 +1,15 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+    /// <summary>
+    /// Export input for sale invoice types; it filters on text only.
+    /// </summary>
+    public class GetAllSaleInvoiceTypesForExcelInput
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+    }
+}

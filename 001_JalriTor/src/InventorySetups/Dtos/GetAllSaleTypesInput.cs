@@ -1,0 +1,15 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+    /// <summary>
+    /// Paged and sorted list input for sale types.
+    /// </summary>
+    public class GetAllSaleTypesInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+    }
+}

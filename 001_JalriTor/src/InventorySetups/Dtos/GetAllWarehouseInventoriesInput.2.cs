@@ -1,0 +1,23 @@
+using Abp.Application.Services.Dto;
+using Abp.AutoMapper;
+using JalriTor.InventorySetups;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+    /// <summary>
+    /// Paged, sorted warehouse-inventory query; keep its filter names in step with the Excel export
+    /// input.
+    /// </summary>
+    public class GetAllWarehouseInventoriesInput : PagedAndSortedResultRequestDto
+    {
+		public string Filter { get; set; }
+
+		public string WarehouseNameFilter { get; set; }
+
+		 		 public string ProductNameFilter { get; set; }
+
+		 		 public string PurchaseOrderDescriptionFilter { get; set; }
+
+		 
+    }
+}

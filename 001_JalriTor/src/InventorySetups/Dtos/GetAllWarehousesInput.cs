@@ -1,0 +1,28 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+    /// <summary>
+    /// Each capability flag filter is a non-nullable int and binds as 0 when unset.
+    /// </summary>
+    public class GetAllWarehousesInput : PagedAndSortedResultRequestDto
+    {
+
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int IncomingShipmentsFilter { get; set; }
+
+        public int OutgoingShippingsFilter { get; set; }
+
+        public int PurchasesToResupplyFilter { get; set; }
+
+        public int HasManufacturerFilter { get; set; }
+
+        public int ReceiveGoodsDirectlyFilter { get; set; }
+
+        public int ShipDirectlyFilter { get; set; }
+
+    }
+}

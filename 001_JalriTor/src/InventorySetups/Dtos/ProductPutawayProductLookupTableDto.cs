@@ -1,0 +1,15 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+    /// <summary>
+    /// Id and display name pair for a putaway product selection list.
+    /// </summary>
+    public class ProductPutawayProductLookupTableDto
+    {
+	    public int Id { get; set; }
+
+		public string DisplayName { get; set; }
+
+    }
+}

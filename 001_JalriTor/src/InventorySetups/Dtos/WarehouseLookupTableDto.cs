@@ -1,0 +1,15 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+    /// <summary>
+    /// One warehouse choice for a picker: Id plus a label to show.
+    /// </summary>
+    public class WarehouseLookupTableDto
+    {
+        public int Id { get; set; }
+
+        public string DisplayName { get; set; }
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.LessonManagement.Dtos
+{
+    /// <summary>
+    /// View payload wrapping a time slot.
+    /// </summary>
+    public class GetTimeSlotForViewDto
+    {
+        public TimeSlotDto TimeSlot { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace JalriTor.LessonManagement.Dtos
+{
+    /// <summary>
+    /// Id and display name pair for a lesson picker.
+    /// </summary>
+    public class LessonAssignmentLessonLookupTableDto
+    {
+        public int Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

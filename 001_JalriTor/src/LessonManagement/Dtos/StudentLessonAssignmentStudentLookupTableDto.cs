@@ -1,0 +1,12 @@
+namespace JalriTor.LessonManagement.Dtos
+{
+    /// <summary>
+    /// Id and display name pair for a student picker.
+    /// </summary>
+    public class StudentLessonAssignmentStudentLookupTableDto
+    {
+        public int Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

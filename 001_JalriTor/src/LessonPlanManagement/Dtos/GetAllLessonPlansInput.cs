@@ -1,0 +1,58 @@
+using Abp.Application.Services.Dto;
+using System;
+
+namespace JalriTor.LessonPlanManagement.Dtos
+{
+    /// <summary>
+    /// The filters match GetAllLessonPlansForExcelInput, with paging, sorting, PlanFor and
+    /// SubjectId added.
+    /// </summary>
+    public class GetAllLessonPlansInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+
+        public string TestTitleFilter { get; set; }
+
+        public string TestFilter { get; set; }
+
+        public string AssessmentTitleFilter { get; set; }
+
+        public string AssessmentFilter { get; set; }
+
+        public string HomeWorkFilter { get; set; }
+
+        public string RemarksFilter { get; set; }
+
+        /// <summary>
+        /// Each Max/Min pair bounds a single field. Both sides are nullable and can be set
+        /// independently.
+        /// </summary>
+        public DateTime? MaxDateFilter { get; set; }
+        public DateTime? MinDateFilter { get; set; }
+
+        public string ClassWorkFilter { get; set; }
+
+        public int? MaxDisplayOrderFilter { get; set; }
+        public int? MinDisplayOrderFilter { get; set; }
+
+        public string PlanForFilter { get; set; }
+
+        public int? MaxPlanFrequencyFilter { get; set; }
+        public int? MinPlanFrequencyFilter { get; set; }
+
+        public string LessonPlanWeekTitleFilter { get; set; }
+
+        public string ClassSubjectNameFilter { get; set; }
+
+        public string GradeSubjectNameFilter { get; set; }
+        /// <summary>
+        /// PlanWeekId and SubjectId are plain ints, so omitted values arrive as 0.
+        /// </summary>
+        public int PlanWeekId { get; set; }
+        /// <summary>
+        /// This is separate from PlanForFilter, and the two can hold different values.
+        /// </summary>
+        public string PlanFor { get; set; }
+        public int SubjectId { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using Abp.Application.Services.Dto;
+using System;
+
+namespace JalriTor.POSManagement.Dtos
+{
+    /// <summary>
+    /// Export filters for parties, with a date of birth range.
+    /// </summary>
+    public class GetAllPosEntitiesForExcelInput
+    {
+		public string Filter { get; set; }
+
+		public string NameFilter { get; set; }
+
+		public string MobileNumberFilter { get; set; }
+
+		public string AddressFilter { get; set; }
+
+		public DateTime? MaxDateOfBirthFilter { get; set; }
+		public DateTime? MinDateOfBirthFilter { get; set; }
+
+		 public string EntityTypeNameFilter { get; set; }
+
+    }
+}

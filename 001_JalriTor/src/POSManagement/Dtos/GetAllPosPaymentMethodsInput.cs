@@ -1,0 +1,24 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.POSManagement.Dtos
+{
+    /// <summary>
+    /// Paged form of the payment method export filters.
+    /// </summary>
+    public class GetAllPosPaymentMethodsInput : PagedAndSortedResultRequestDto
+    {
+		public string Filter { get; set; }
+
+		public string NameFilter { get; set; }
+
+		public string CodeFilter { get; set; }
+
+		public int? IsActiveFilter { get; set; }
+
+		public int? MaxDisplayOrderFilter { get; set; }
+		public int? MinDisplayOrderFilter { get; set; }
+
+		public int? IsDefaultFilter { get; set; }
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.POSManagement.Dtos
+{
+    /// <summary>
+    /// Classification edit payload.
+    /// </summary>
+    public class GetPosClassificationForEditOutput
+    {
+        public CreateOrEditPosClassificationDto PosClassification { get; set; }
+    }
+}

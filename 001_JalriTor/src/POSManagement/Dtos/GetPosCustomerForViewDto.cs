@@ -1,0 +1,10 @@
+namespace JalriTor.POSManagement.Dtos
+{
+    /// <summary>
+    /// Customer view wrapper.
+    /// </summary>
+    public class GetPosCustomerForViewDto
+	{
+		public PosCustomerDto PosCustomer { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.POSManagement.Dtos
+{
+    /// <summary>
+    /// Entity edit payload.
+    /// </summary>
+    public class GetPosEntityForEditOutput
+    {
+        public CreateOrEditPosEntityDto PosEntity { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.POSManagement.Dtos
+{
+    /// <summary>
+    /// Entity view wrapper.
+    /// </summary>
+    public class GetPosEntityForViewDto
+	{
+		public PosEntityDto PosEntity { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.ProjectManagement.Dtos
+{
+    /// <summary>
+    /// List row wrapper for a project status.
+    /// </summary>
+    public class GetProjectStatusForViewDto
+    {
+        public ProjectStatusDto ProjectStatus { get; set; }
+    }
+}

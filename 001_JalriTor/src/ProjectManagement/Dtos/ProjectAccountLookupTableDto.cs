@@ -1,0 +1,12 @@
+namespace JalriTor.ProjectManagement.Dtos
+{
+    /// <summary>
+    /// Id and DisplayName pair for an account drop-down.
+    /// </summary>
+    public class ProjectAccountLookupTableDto
+    {
+        public int Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.ProjectSetups.Dtos
+{
+    public class GetAllSectorsInput : PagedAndSortedResultRequestDto
+    {
+		public string Filter { get; set; }
+
+		public string NameFilter { get; set; }
+
+		public string CodeFilter { get; set; }
+
+		/// <summary>
+		/// A null bound leaves that side of the range open.
+		/// </summary>
+		public int? MaxDisplayOrderFilter { get; set; }
+		public int? MinDisplayOrderFilter { get; set; }
+
+		public int IsActiveFilter { get; set; }
+
+		public string ServiceNameFilter { get; set; }
+
+    }
+}

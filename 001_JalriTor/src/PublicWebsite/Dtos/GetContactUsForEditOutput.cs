@@ -1,0 +1,9 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.PublicWebsite.Dtos
+{
+    public class GetContactUsForEditOutput
+    {
+		public CreateOrEditContactUsDto ContactUs { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.QuestionPaperManagement.Dtos
+{
+    public class CreateOrEditQuestionPartDto : EntityDto<int?>
+    {
+        /// <summary>
+        /// Required already rejects empty names, so in effect the length is 1 to 100 characters.
+        /// </summary>
+        [Required]
+        [StringLength(100, MinimumLength = 0)]
+        public string Name { get; set; }
+        
+    }
+}

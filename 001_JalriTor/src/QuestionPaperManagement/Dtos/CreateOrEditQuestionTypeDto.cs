@@ -1,0 +1,18 @@
+using System.ComponentModel.DataAnnotations;
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.QuestionPaperManagement.Dtos
+{
+    public class CreateOrEditQuestionTypeDto : EntityDto<int?>
+    {
+        [Required]
+        [StringLength(100, MinimumLength = 1)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Defaults to false when the request omits it.
+        /// </summary>
+        public bool IsMultipleChoiceQuestion { get; set; }
+        
+    }
+}

@@ -1,0 +1,16 @@
+using Abp.Application.Services.Dto;
+
+namespace  JalriTor.QuestionPaperManagement.Dtos
+{
+    public class GetPriorityDifficultyQuestionTypeLinkerForViewDto
+    {
+		public PriorityDifficultyQuestionTypeLinkerDto PriorityDifficultyQuestionTypeLinker { get; set; }
+
+		public string PriorityLevelName { get; set;}
+
+		public string ChapterPaperPatternQuestionTypeLinkerName { get; set;}
+
+		public string DifficultyLevelName { get; set;}
+
+    }
+}

@@ -1,0 +1,11 @@
+using Abp.Application.Services.Dto;
+
+namespace  JalriTor.QuestionPaperManagement.Dtos
+{
+    public class GetPriorityLevelForEditOutput
+    {
+		public CreateOrEditPriorityLevelDto PriorityLevel { get; set; }
+
+
+    }
+}

@@ -1,0 +1,19 @@
+using Abp.Application.Services.Dto;
+
+namespace  JalriTor.QuestionPaperManagement.Dtos
+{
+    public class GetQuestionForEditOutput
+    {
+		public CreateOrEditQuestionDto Question { get; set; }
+
+		public string QuestionTypeName { get; set;}
+
+		public string DifficultyLevelName { get; set;}
+
+		public string PriorityLevelName { get; set;}
+
+		public string ChapterName { get; set;}
+
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace JalriTor.StaffSetups.Dtos
+{
+    /// <summary>
+    /// Id and display text for one staff option.
+    /// </summary>
+    public class StaffSectionMapStaffLookupTableDto
+    {
+		public int Id { get; set; }
+
+		public string DisplayName { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.StudentSetups.Dtos
+{
+    /// <summary>
+    /// Paged counterpart of the Excel input. A null Min or Max leaves that side of the range open.
+    /// </summary>
+    public class GetAllRequestStudentStatusesInput : PagedAndSortedResultRequestDto
+    {
+		public string Filter { get; set; }
+
+		 public int? MaxRequestMainIdFilter { get; set; }
+		 public int? MinRequestMainIdFilter { get; set; }
+
+		public string RemarksFilter { get; set; }
+
+
+		 public string StatusNameFilter { get; set; }
+		 
+		 		public string StudentFullnameFilter { get; set; }
+
+		 public string RequestTypeNameFilter { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.SubjectManagement.Dtos
+{
+    /// <summary>
+    /// Export counterpart of GetAllTopicQAsInput, with no paging.
+    /// </summary>
+    public class GetAllTopicQAsForExcelInput
+    {
+        public string Filter { get; set; }
+
+        public string QuestionFilter { get; set; }
+
+        public string AnswerFilter { get; set; }
+
+        public int IsActiveFilter { get; set; }
+
+        public int? MaxDisplayOrderFilter { get; set; }
+        public int? MinDisplayOrderFilter { get; set; }
+
+        public string SubjectTopicNameFilter { get; set; }
+
+        public int SubjectTopicId { get; set; }
+
+    }
+}

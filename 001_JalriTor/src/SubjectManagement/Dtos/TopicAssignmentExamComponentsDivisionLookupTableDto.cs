@@ -1,0 +1,9 @@
+namespace JalriTor.SubjectManagement.Dtos
+{
+    public class TopicAssignmentExamComponentsDivisionLookupTableDto
+    {
+        public int Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalriTor.SupportCenter.Dtos
+{
+    public class GetFAQForEditOutput
+    {
+        public CreateOrEditFAQDto FAQ { get; set; }
+
+    }
+}

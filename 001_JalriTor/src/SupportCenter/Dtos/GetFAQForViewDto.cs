@@ -1,0 +1,8 @@
+namespace JalriTor.SupportCenter.Dtos
+{
+    public class GetFAQForViewDto
+    {
+        public FAQDto FAQ { get; set; }
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalriTor.SupportCenter.Dtos
+{
+    public class GetFeatureHeaderForEditOutput
+    {
+        public CreateOrEditFeatureHeaderDto FeatureHeader { get; set; }
+
+    }
+}

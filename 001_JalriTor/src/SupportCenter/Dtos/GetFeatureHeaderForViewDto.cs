@@ -1,0 +1,8 @@
+namespace JalriTor.SupportCenter.Dtos
+{
+    public class GetFeatureHeaderForViewDto
+    {
+        public FeatureHeaderDto FeatureHeader { get; set; }
+
+    }
+}

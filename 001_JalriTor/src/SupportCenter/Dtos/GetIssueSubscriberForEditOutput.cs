@@ -1,0 +1,8 @@
+namespace JalriTor.SupportCenter.Dtos
+{
+    public class GetIssueSubscriberForEditOutput
+    {
+        public CreateOrEditIssueSubscriberDto IssueSubscriber { get; set; }
+
+    }
+}

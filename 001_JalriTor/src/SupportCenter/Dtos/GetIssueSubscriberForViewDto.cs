@@ -1,0 +1,8 @@
+namespace JalriTor.SupportCenter.Dtos
+{
+    public class GetIssueSubscriberForViewDto
+    {
+        public IssueSubscriberDto IssueSubscriber { get; set; }
+
+    }
+}

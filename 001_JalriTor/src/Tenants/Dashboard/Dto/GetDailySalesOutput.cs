@@ -1,0 +1,7 @@
+namespace JalriTor.Tenants.Dashboard.Dto
+{
+    public class GetDailySalesOutput
+    {
+        public int[] DailySales { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.Tenants.Dashboard.Dto
+{
+    public class GetProfitShareOutput
+    {
+        public int[] ProfitShares { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.WebHooks.Dto
+{
+    public class GetAllSendAttemptsOfWebhookEventInput
+    {
+        public string Id { get; set; }
+    }
+}

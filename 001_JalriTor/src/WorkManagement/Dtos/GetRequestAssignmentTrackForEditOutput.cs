@@ -1,0 +1,8 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestAssignmentTrackForEditOutput
+    {
+        public CreateOrEditRequestAssignmentTrackDto RequestAssignmentTrack { get; set; }
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestAssignmentTrackForViewDto
+    {
+		public RequestAssignmentTrackDto RequestAssignmentTrack { get; set; }
+
+
+    }
+}

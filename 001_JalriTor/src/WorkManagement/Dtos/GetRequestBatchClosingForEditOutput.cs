@@ -1,0 +1,8 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestBatchClosingForEditOutput
+    {
+        public CreateOrEditRequestBatchClosingDto RequestBatchClosing { get; set; }
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestBatchClosingForViewDto
+    {
+		public RequestBatchClosingDto RequestBatchClosing { get; set; }
+
+
+    }
+}

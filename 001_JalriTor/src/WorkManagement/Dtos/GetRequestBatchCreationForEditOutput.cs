@@ -1,0 +1,8 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestBatchCreationForEditOutput
+    {
+        public CreateOrEditRequestBatchCreationDto RequestBatchCreation { get; set; }
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestBatchCreationForViewDto
+    {
+		public RequestBatchCreationDto RequestBatchCreation { get; set; }		
+
+
+    }
+}

@@ -1,0 +1,15 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestEventDocumentForViewDto
+    {
+		public RequestEventDocumentDto RequestEventDocument { get; set; }
+
+		public string EventDocumentDocumentFk { get;set; }
+
+		public string RequestMainDescription { get;set; }
+
+		public string SubEventName { get;set; }
+
+
+    }
+}

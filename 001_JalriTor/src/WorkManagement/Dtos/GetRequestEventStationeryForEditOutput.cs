@@ -1,0 +1,14 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestEventStationeryForEditOutput
+    {
+        public CreateOrEditRequestEventStationeryDto RequestEventStationery { get; set; }
+
+		public string EventStationeryStationeryFk { get;set; }
+
+		public string RequestMainDescription { get;set; }
+
+		public string SubEventName { get;set; }
+
+    }
+}

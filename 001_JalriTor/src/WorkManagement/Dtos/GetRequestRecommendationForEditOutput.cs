@@ -1,0 +1,8 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestRecommendationForEditOutput
+    {
+        public CreateOrEditRequestRecommendationDto RequestRecommendation { get; set; }
+
+    }
+}

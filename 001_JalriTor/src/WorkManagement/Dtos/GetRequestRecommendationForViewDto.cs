@@ -1,0 +1,9 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestRecommendationForViewDto
+    {
+		public RequestRecommendationDto RequestRecommendation { get; set; }
+
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.WorkManagement.Dtos
+{
+    public class GetRequestStatusForEditOutput
+    {
+        public CreateOrEditRequestStatusDto RequestStatus { get; set; }
+
+		public string SubEventName { get; set; }
+
+    }
+}

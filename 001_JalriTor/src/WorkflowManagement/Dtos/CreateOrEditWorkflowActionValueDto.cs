@@ -1,0 +1,14 @@
+using Abp.Application.Services.Dto;
+using System.ComponentModel.DataAnnotations;
+
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    /// <summary>
+    /// Carries only the inherited nullable Id, so it holds no action value data of its own.
+    /// </summary>
+    public class CreateOrEditWorkflowActionValueDto : EntityDto<int?>
+    {
+
+
+    }
+}

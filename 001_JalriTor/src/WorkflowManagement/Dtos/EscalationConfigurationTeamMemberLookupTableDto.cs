@@ -1,0 +1,12 @@
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    /// <summary>
+    /// Id and display name pair used to fill a team member picker for escalation rules.
+    /// </summary>
+    public class EscalationConfigurationTeamMemberLookupTableDto
+    {
+        public int Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    /// <summary>
+    ///  Class used to in input request
+    /// </summary>
+    public class GetAllRequestTypeConfigurationsForExcelInput
+    {
+        /// <summary>
+        /// Name of the field to filter
+        /// </summary>
+        public string Filter { get; set; }
+        /// <summary>
+        ///Filter Criteria for Request Type Name
+        /// </summary>
+		public string RequestTypeNameFilter { get; set; }
+        /// <summary>
+        ///Filter Criteria for Sub Event Name
+        /// </summary>
+		public string SubEventNameFilter { get; set; }
+        /// <summary>
+        ///Filter Criteria for Prority Name
+        /// </summary>
+		public string ProrityNameFilter { get; set; }
+    }
+}

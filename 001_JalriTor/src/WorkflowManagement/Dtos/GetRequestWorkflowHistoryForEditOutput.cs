@@ -1,0 +1,17 @@
+using Abp.Application.Services.Dto;
+using JalriTor.Dto;
+using JalriTor.Dtos;
+
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    /// <summary>
+    /// Edit output for a single workflow history entry.
+    /// </summary>
+    public class GetRequestWorkflowHistoryForEditOutput
+    {
+        /// <summary>
+        /// Editable history data, in the create-or-edit shape.
+        /// </summary>
+        public CreateOrEditRequestWorkflowHistoryDto RequestWorkflowHistory { get; set; }
+    }
+}

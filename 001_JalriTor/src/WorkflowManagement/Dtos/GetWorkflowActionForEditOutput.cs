@@ -1,0 +1,11 @@
+using JalriTor.WorkflowManagement.Dtos;
+
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    public class GetWorkflowActionForEditOutput
+    {
+		public CreateOrEditWorkflowActionDto WorkflowAction { get; set; }
+
+
+    }
+}

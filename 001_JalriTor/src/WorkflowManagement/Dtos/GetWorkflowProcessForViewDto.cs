@@ -1,0 +1,17 @@
+using JalriTor.WorkflowManagement.Dtos;
+
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    public class GetWorkflowProcessForViewDto
+    {
+        public WorkflowProcessDto WorkflowProcess { get; set; }
+
+		public string EventCodeName { get; set;}
+
+		public string SubEventName { get; set;}
+
+		public string RequestTypeName { get; set;}
+
+
+    }
+}

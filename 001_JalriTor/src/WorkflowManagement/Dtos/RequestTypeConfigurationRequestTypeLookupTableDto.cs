@@ -1,0 +1,10 @@
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    public class RequestTypeConfigurationRequestTypeLookupTableDto
+    {
+		public int Id { get; set; }
+
+		public string DisplayName { get; set; }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.AccountManagement
+{
+    public class AgingIntervalConsts
+    {
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.AccountSetups
+{
+    public class AccountTransactionConsts {
+
+    }
+}

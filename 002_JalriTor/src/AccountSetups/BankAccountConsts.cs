@@ -1,0 +1,7 @@
+namespace JalriTor.AccountSetups
+{
+    public class BankAccountConsts
+    {
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.AttendanceManagement
+{
+    public class FineTypeConsts
+    {
+    }
+}

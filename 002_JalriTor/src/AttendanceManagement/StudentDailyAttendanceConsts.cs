@@ -1,0 +1,7 @@
+namespace JalriTor.AttendanceManagement
+{
+    public class StudentDailyAttendanceConsts
+    {
+
+    }
+}

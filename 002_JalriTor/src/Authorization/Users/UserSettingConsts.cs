@@ -1,0 +1,7 @@
+namespace JalriTor.Authorization.Users
+{
+    public class UserSettingConsts
+    {
+        
+    }
+}

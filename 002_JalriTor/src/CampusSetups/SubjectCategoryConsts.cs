@@ -1,0 +1,7 @@
+namespace JalriTor.CampusSetups
+{
+    public class SubjectCategoryConsts
+    {
+        
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalriTor.Chat
+{
+    public enum ChatMessageReadState
+    {
+        Unread = 1,
+        Read = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalriTor.Chat
+{
+    public enum ChatSide
+    {
+        Sender = 1,
+        Receiver = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.CommonSetups
+{
+    public class HolidayConsts
+    {
+        
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.CommonSetups
+{
+    public enum PrintingReportTableType
+    {
+        None = 0,
+        TableStriped = 1,
+        TableStripedBordered = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.CommonSetups
+{
+    public class ReportTypeConsts
+    {
+
+        public const string None = "SYS00";
+        
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.CommonSetups
+{
+    public enum SettingTypes
+    {
+        None = 0,
+        Student = 1,
+        Staff = 2,
+        UserSetting = 3
+    }
+}

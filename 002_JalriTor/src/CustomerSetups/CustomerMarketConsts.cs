@@ -1,0 +1,7 @@
+namespace JalriTor.CustomerSetups
+{
+    public class CustomerMarketConsts
+    {
+        
+    }
+}

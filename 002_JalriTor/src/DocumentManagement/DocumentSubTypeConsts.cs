@@ -1,0 +1,7 @@
+namespace JalriTor.DocumentManagement
+{
+    public class DocumentSubTypeConsts
+    {
+        
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.DocumentManagement
+{
+    public class UploadedDocumentConsts
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalriTor.EntitySetups
+{
+    /// <summary>
+    /// Entity category code for students.
+    /// </summary>
+    public class EntityCategoryConsts
+    {
+        public const string Student = "SYS01";
+    }
+}

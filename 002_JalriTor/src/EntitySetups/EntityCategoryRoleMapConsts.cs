@@ -1,0 +1,6 @@
+namespace JalriTor.EntitySetups
+{
+    public class EntityCategoryRoleMapConsts
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.EventCalenderManagement
+{
+    public class YearlyEventCalendarConsts
+    {
+        
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalriTor.ExamManagement
+{
+    public enum GradingSystem
+    {
+        Annual = 1,
+        GPA = 2
+    }
+}

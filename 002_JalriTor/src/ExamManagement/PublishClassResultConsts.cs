@@ -1,0 +1,7 @@
+namespace JalriTor.ExamManagement
+{
+    public class PublishClassResultConsts
+    {
+        
+    }
+}

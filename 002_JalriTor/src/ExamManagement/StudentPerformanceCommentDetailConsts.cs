@@ -1,0 +1,6 @@
+namespace JalriTor.ExamManagement
+{
+    public class StudentPerformanceCommentDetailConsts
+    {
+    }
+}

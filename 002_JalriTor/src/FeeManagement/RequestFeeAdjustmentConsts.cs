@@ -1,0 +1,7 @@
+namespace JalriTor.FeeManagement
+{
+    public class RequestFeeAdjustmentConsts
+    {
+        
+    }
+}

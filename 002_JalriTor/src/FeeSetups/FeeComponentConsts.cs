@@ -1,0 +1,7 @@
+namespace JalriTor.FeeSetups
+{
+    public class FeeComponentConsts
+    {
+        
+    }
+}

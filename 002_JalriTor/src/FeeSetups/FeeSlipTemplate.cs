@@ -1,0 +1,8 @@
+namespace JalriTor.FeeSetups
+{
+    public enum FeeSlipTemplate
+    {
+        DefaultTemplate = 1,
+        TemplateWithDiscount = 2
+    }
+}

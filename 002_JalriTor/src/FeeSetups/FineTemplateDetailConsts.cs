@@ -1,0 +1,6 @@
+namespace JalriTor.FeeSetups
+{
+    public class FineTemplateDetailConsts
+    {
+    }
+}

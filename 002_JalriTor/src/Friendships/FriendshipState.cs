@@ -1,0 +1,8 @@
+namespace JalriTor.Friendships
+{
+    public enum FriendshipState
+    {
+        Accepted = 1,
+        Blocked = 2
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.GalleryManagement
+{
+    public class GalleryConsts
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalriTor.HumanResourceManagement
+{
+    public enum ComponentBehaviour
+    {
+        Addition = 1,
+        Deduction = 2
+    }
+}

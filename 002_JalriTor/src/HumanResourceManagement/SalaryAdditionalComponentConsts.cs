@@ -1,0 +1,7 @@
+namespace JalriTor.HumanResourceManagement
+{
+    public class SalaryAdditionalComponentConsts
+    {
+        
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.InventoryManagement
+{
+    public class StockDemandConsts
+    {
+        
+    }
+}

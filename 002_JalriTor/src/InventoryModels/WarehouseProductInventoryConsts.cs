@@ -1,0 +1,7 @@
+namespace JalriTor.InventoryModels
+{
+    public class WarehouseProductInventoryConsts
+    {
+        
+    }
+}

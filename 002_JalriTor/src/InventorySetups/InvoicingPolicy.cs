@@ -1,0 +1,8 @@
+namespace JalriTor.InventorySetups
+{
+    public enum InvoicingPolicy
+    {
+        OrderedQuantities = 1,
+        DeliveredQuantities = 2
+    }
+}

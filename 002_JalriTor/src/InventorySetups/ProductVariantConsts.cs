@@ -1,0 +1,7 @@
+namespace JalriTor.InventorySetups
+{
+    public class ProductVariantConsts
+    {
+        
+    }
+}

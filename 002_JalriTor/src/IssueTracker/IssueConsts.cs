@@ -1,0 +1,6 @@
+namespace JalriTor.IssueTracker
+{
+    public class IssueConsts
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.LeaveManagement
+{
+    public class StudentLeaveConsts
+    {
+        
+    }
+}

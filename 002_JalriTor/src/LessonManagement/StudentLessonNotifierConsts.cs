@@ -1,0 +1,6 @@
+namespace JalriTor.LessonManagement
+{
+    public class StudentLessonNotifierConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.LessonPlanManagement
+{
+    public class LessonPlanConsts
+    {
+    }
+}

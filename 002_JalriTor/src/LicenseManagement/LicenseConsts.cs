@@ -1,0 +1,7 @@
+namespace JalriTor.LicenseManagement
+{
+    public class LicenseConsts
+    {
+        
+    }
+}

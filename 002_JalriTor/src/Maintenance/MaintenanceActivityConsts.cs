@@ -1,0 +1,7 @@
+namespace JalriTor.Maintenance
+{
+    public class MaintenanceActivityConsts
+    {
+        
+    }
+}

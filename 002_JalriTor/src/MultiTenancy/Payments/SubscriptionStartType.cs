@@ -1,0 +1,9 @@
+namespace JalriTor.MultiTenancy.Payments
+{
+    public enum SubscriptionStartType
+    {
+        Free = 1,
+        Trial = 2,
+        Paid = 3
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalriTor.MultiTenancy
+{
+    public class TenantConfigurationConsts
+    {
+        
+    }
+}

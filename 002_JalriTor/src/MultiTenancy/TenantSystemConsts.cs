@@ -1,0 +1,6 @@
+namespace JalriTor.MultiTenancy
+{
+    public class TenantSystemConsts
+    {
+    }
+}

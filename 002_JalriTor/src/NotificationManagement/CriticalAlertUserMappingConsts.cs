@@ -1,0 +1,6 @@
+namespace JalriTor.NotificationManagement
+{
+    public class CriticalAlertUserMappingConsts
+    {
+    }
+}

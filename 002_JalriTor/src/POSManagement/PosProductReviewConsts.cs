@@ -1,0 +1,9 @@
+namespace JalriTor.POSManagement
+{
+    /// <summary>
+    /// Declares no members, so reviews get no length rules.
+    /// </summary>
+    public class PosProductReviewConsts
+    {
+    }
+}

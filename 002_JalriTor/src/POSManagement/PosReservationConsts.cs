@@ -1,0 +1,7 @@
+namespace JalriTor.POSManagement
+{
+    public class PosReservationConsts
+    {
+        
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.PersonSetups
+{
+    public class QualificationConsts
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using JalriTor.InventorySetups;
+
+namespace JalriTor.PersonSetups
+{
+    public class ReligionConsts
+    {
+    }
+}

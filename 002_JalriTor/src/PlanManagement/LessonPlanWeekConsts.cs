@@ -1,0 +1,6 @@
+namespace JalriTor.PlanManagement
+{
+    public class LessonPlanWeekConsts
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.ProjectSetups
+{
+    /// <summary>
+    /// Shares its name with Setups.SectorConsts, so qualify it by namespace when both are imported.
+    /// </summary>
+    public class SectorConsts
+    {
+    }
+}

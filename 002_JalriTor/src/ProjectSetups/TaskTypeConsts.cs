@@ -1,0 +1,9 @@
+namespace JalriTor.ProjectSetups
+{
+    /// <summary>
+    /// Holds no constants; task types get no limits from here.
+    /// </summary>
+    public class TaskTypeConsts
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.PublicWebsite
+{
+    /// <summary>
+    /// Declares no members, so it sets no content limits.
+    /// </summary>
+    public class PublicNewConsts
+    {
+    }
+}

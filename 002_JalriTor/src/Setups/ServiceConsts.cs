@@ -1,0 +1,10 @@
+namespace JalriTor.Setups
+{
+    /// <summary>
+    /// Shares its name with ProjectSetups.ServiceConsts, so qualify it by namespace when both are
+    /// imported.
+    /// </summary>
+    public class ServiceConsts
+    {
+    }
+}

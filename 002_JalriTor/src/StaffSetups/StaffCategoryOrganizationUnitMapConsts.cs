@@ -1,0 +1,9 @@
+namespace JalriTor.StaffSetups
+{
+    /// <summary>
+    /// No members are declared, so it sets no mapping limits.
+    /// </summary>
+    public class StaffCategoryOrganizationUnitMapConsts
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.StaffSetups
+{
+    /// <summary>
+    /// Defines no constants, so it sets no mapping limits.
+    /// </summary>
+    public class StaffSectionMapConsts
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.StudentSetups
+{
+    /// <summary>
+    /// Declares no constants, so it adds no length rules.
+    /// </summary>
+    public class PreviousSchoolDetailConsts
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalriTor.SubjectManagement
+{
+    /// <summary>
+    /// No length limits or codes are declared in this class.
+    /// </summary>
+    public class TopicQAConsts
+    {
+    }
+}

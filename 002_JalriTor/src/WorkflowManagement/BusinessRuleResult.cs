@@ -1,0 +1,8 @@
+namespace JalriTor.WorkflowManagement
+{
+    public enum BusinessRuleResult
+    {
+        True = 1,
+        False = 2
+    }
+}

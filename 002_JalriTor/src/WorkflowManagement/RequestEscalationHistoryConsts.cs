@@ -1,0 +1,9 @@
+namespace JalriTor.WorkflowManagement
+{
+    /// <summary>
+    /// No members are defined here, so it sets no limits.
+    /// </summary>
+    public class RequestEscalationHistoryConsts
+    {
+    }
+}
