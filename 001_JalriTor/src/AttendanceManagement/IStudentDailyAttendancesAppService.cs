@@ -5,6 +5,7 @@ using Abp.Application.Services.Dto;
 using JalriTor.AttendanceManagement.Dtos;
 using JalriTor.Dto;
 using JalriTor.Common.Dto;
+using GetDateWiseSummaryTotalInputDto = JalriTor.StaffAttendanceManagement.Dtos.GetDateWiseSummaryTotalInputDto;
 using JalriTor.Authorization;
 using System.Collections.Generic;
 

@@ -2,6 +2,7 @@ using Abp.Application.Services;
 using Abp.Application.Services.Dto;
 using JalriTor.DocumentManagement.Dtos;
 using JalriTor.Dto;
+using JalriTor.Common.Dto;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

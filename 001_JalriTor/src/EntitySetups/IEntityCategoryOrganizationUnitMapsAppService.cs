@@ -1,5 +1,6 @@
 using JalriTor.EntitySetups.Dtos;
 using JalriTor.Dto;
+using JalriTor.Common.Dto;
 using System.Threading.Tasks;
 using Abp.Application.Services;
 using Abp.Application.Services.Dto;

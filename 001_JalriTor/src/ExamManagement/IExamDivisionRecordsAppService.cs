@@ -5,7 +5,6 @@ using Abp.Application.Services.Dto;
 
 
 using JalriTor.ExamManagement.Dtos;
-using JalriTor.GradePeriodManagements.Dtos;
  
 namespace JalriTor.ExamManagement
 {

@@ -2,6 +2,7 @@ using Abp.Application.Services;
 using Abp.Dependency;
 using Abp.Application.Services.Dto;
 using JalriTor.Dto;
+using JalriTor.Common.Dto;
 using JalriTor.NotificationManagement.Dtos;
 
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using JalriTor.Dto;
+using JalriTor.Common.Dto;
 using JalriTor.PlanManagement.Dtos;
 using System.Threading.Tasks;
 using Abp.Application.Services;

@@ -1,4 +1,3 @@
-using JalriTor.Storage;
 using Abp.Application.Services;
 using Abp.Application.Services.Dto;
 using Abp.Dependency;

@@ -9,6 +9,7 @@ using JalriTor.Dto;
 using JalriTor.CommonSetups;
 using JalriTor.ExamManagement.Dtos;
 using JalriTor.AttendanceManagement.Dtos;
+using GetAllForLookupTableInput = JalriTor.Common.Dto.GetAllForLookupTableInput;
 
 namespace JalriTor.StudentSetups
 {

@@ -4,7 +4,6 @@ using Abp.Application.Services.Dto;
 using Abp.Linq.Extensions;
 using JalriTor.WorkManagement;
 using JalriTor.WorkManagement.Dtos;
-using JalriTor.WorkManagement.Exporting;
 using JalriTor.Dto;
 using JalriTor.Common.Dto;
 using JalriTor.WorkflowManagement;

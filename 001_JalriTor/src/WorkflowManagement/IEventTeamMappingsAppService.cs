@@ -4,7 +4,6 @@ using Abp.Application.Services.Dto;
 using Abp.Linq.Extensions;
 using JalriTor.WorkflowManagement;
 using JalriTor.WorkflowManagement.Dtos;
-using JalriTor.WorkflowManagement.Exporting;
 using JalriTor.Dto;
 using JalriTor.Common.Dto;
 

@@ -4,6 +4,7 @@ using Abp.Application.Services;
 using Abp.Application.Services.Dto;
 using JalriTor.Authorization.Users.Dtos;
 using JalriTor.Dto;
+using JalriTor.Common.Dto;
 using JalriTor.Authorization;
 
 namespace JalriTor.Authorization.Users

@@ -40,5 +40,7 @@ namespace JalriTor.InventorySetups.Dtos
         public DateTime? MaxEndDateFilter { get; set; }
         public DateTime? MinEndDateFilter { get; set; }
 
+        public int? MovementTypeFilter { get; set; }
+
     }
 }

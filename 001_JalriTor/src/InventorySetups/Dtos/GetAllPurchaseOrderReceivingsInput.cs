@@ -18,5 +18,7 @@ namespace JalriTor.InventorySetups.Dtos
 
         public int IsCompletedFilter { get; set; }
 
+        public string PurchaseOrderDescriptionFilter { get; set; }
+
     }
 }

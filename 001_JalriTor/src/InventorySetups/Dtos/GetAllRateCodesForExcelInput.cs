@@ -1,3 +1,4 @@
+using Abp.Application.Services.Dto;
 namespace JalriTor.InventorySetups.Dtos
 {
     /// <summary>
@@ -12,6 +13,12 @@ namespace JalriTor.InventorySetups.Dtos
         public int IsDefaultFilter { get; set; }
 
         public string ProductNameFilter { get; set; }
+
+        /// <summary>
+        /// Both flags are plain ints, so each binds as 0 when omitted and can hold more than two
+        /// states.
+        /// </summary>
+        public int IsActiveFilter { get; set; }
 
     }
 }

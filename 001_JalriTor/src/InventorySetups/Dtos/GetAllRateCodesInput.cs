@@ -16,5 +16,10 @@ namespace JalriTor.InventorySetups.Dtos
 
         public string ProductNameFilter { get; set; }
 
+        /// <summary>
+        /// Both flags are plain ints, so each binds as 0 when omitted.
+        /// </summary>
+        public int IsActiveFilter { get; set; }
+
     }
 }

@@ -17,5 +17,13 @@ namespace JalriTor.InventorySetups.Dtos
         /// </summary>
         public int FullShipmentFilter { get; set; }
 
+        public string Filter { get; set; }
+
+        public string ShipmentTypeNameFilter { get; set; }
+
+        public string WarehouseNameFilter { get; set; }
+
+        public string SaleOrderDescriptionFilter { get; set; }
+
     }
 }

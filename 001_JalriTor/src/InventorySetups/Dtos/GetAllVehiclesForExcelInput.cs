@@ -1,3 +1,4 @@
+using Abp.Application.Services.Dto;
 namespace JalriTor.InventorySetups.Dtos
 {
     /// <summary>

@@ -1,3 +1,6 @@
+using Abp.Application.Services.Dto;
+using Abp.AutoMapper;
+using JalriTor.InventorySetups;
 namespace JalriTor.InventorySetups.Dtos
 {
     /// <summary>
@@ -8,6 +11,12 @@ namespace JalriTor.InventorySetups.Dtos
         public string Filter { get; set; }
 
         public string NameFilter { get; set; }
+
+		public string WarehouseNameFilter { get; set; }
+
+		 		 public string ProductNameFilter { get; set; }
+
+		 		 public string PurchaseOrderDescriptionFilter { get; set; }
 
     }
 }

@@ -1,4 +1,6 @@
 using Abp.Application.Services.Dto;
+using Abp.AutoMapper;
+using JalriTor.InventorySetups;
 
 namespace JalriTor.InventorySetups.Dtos
 {
@@ -23,6 +25,13 @@ namespace JalriTor.InventorySetups.Dtos
         public int ReceiveGoodsDirectlyFilter { get; set; }
 
         public int ShipDirectlyFilter { get; set; }
+
+        public string CodeFilter { get; set; }
+
+        /// <summary>
+        /// Separate from NameFilter above; both can be sent in one request.
+        /// </summary>
+        public string WarehouseNameFilter { get; set; }
 
     }
 }

@@ -6,7 +6,6 @@ using Abp.AutoMapper;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using JalriTor.Common;
-using JalriTor.ExamSetups.Dtos;
 
 namespace JalriTor.StudentSetups.Dtos
 {

@@ -1,5 +1,4 @@
 using Abp.Application.Services.Dto;
-using JalriTor.Dtos;
 using JalriTor.Dto;
 
 namespace JalriTor.WorkflowManagement.Dtos

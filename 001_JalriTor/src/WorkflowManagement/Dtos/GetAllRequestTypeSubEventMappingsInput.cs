@@ -1,7 +1,6 @@
 using System;
 using Abp.Application.Services.Dto;
 using Abp.Runtime.Validation;
-using JalriTor.Dtos;
 using JalriTor.Dto;
 
 namespace JalriTor.WorkflowManagement.Dtos

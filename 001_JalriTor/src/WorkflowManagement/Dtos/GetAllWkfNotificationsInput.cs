@@ -1,6 +1,5 @@
 using Abp.Application.Services.Dto;
 using Abp.Runtime.Validation;
-using JalriTor.Dtos;
 using JalriTor.Dto;
 
 namespace JalriTor.WorkflowManagement.Dtos

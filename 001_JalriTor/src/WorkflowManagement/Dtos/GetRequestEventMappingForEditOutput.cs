@@ -1,4 +1,3 @@
-using JalriTor.Dtos;
 using JalriTor.Dto;
 
 namespace JalriTor.WorkflowManagement.Dtos

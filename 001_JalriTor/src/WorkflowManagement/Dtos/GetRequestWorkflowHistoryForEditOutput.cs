@@ -1,6 +1,5 @@
 using Abp.Application.Services.Dto;
 using JalriTor.Dto;
-using JalriTor.Dtos;
 
 namespace JalriTor.WorkflowManagement.Dtos
 {

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.AccountSetups.Dtos
+{
+    public class AccountEventAssociationDto : EntityDto
+    {
+    }
+}

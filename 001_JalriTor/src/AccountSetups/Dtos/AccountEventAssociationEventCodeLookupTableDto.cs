@@ -1,0 +1,6 @@
+namespace JalriTor.AccountSetups.Dtos
+{
+    public class AccountEventAssociationEventCodeLookupTableDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.AttendanceManagement.Dtos
+{
+    public class FineTypeDto : EntityDto
+    {
+    }
+}

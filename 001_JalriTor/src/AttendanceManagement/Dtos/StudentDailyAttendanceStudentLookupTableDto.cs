@@ -1,0 +1,6 @@
+namespace JalriTor.AttendanceManagement.Dtos
+{
+    public class StudentDailyAttendanceStudentLookupTableDto
+    {
+    }
+}

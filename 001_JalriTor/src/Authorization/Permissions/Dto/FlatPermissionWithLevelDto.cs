@@ -1,0 +1,6 @@
+namespace JalriTor.Authorization.Permissions.Dto
+{
+    public class FlatPermissionWithLevelDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.Authorization.Roles.Dto
+{
+    public class GetRolesInput
+    {
+    }
+}

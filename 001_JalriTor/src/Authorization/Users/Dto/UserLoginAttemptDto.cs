@@ -1,0 +1,6 @@
+namespace JalriTor.Authorization.Users.Dto
+{
+    public class UserLoginAttemptDto
+    {
+    }
+}

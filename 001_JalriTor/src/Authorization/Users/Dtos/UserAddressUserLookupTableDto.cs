@@ -1,0 +1,6 @@
+namespace JalriTor.Authorization.Users.Dtos
+{
+    public class UserAddressUserLookupTableDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.Caching.Dto
+{
+    public class CacheDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.CampusSetups.Dtos
+{
+    public class CreateOrEditGradeDto : EntityDto<int?>
+    {
+    }
+}

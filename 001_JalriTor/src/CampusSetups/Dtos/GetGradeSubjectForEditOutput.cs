@@ -1,0 +1,6 @@
+namespace JalriTor.CampusSetups.Dtos
+{
+    public class GetGradeSubjectForEditOutput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.Chat.Dto
+{
+    public class ChatUserDto
+    {
+    }
+}

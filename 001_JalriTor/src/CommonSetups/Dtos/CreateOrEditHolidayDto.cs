@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class CreateOrEditHolidayDto : EntityDto<int?>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.CommonSetups.Dtos
+{
+    public class MySubjectDto
+    {
+    }
+}

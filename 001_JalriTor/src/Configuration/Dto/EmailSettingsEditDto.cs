@@ -1,0 +1,6 @@
+namespace JalriTor.Configuration.Dto
+{
+    public class EmailSettingsEditDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.Configuration.Host.Dto
+{
+    public class HostSettingsEditDto
+    {
+    }
+}

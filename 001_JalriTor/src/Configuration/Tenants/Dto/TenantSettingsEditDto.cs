@@ -1,0 +1,6 @@
+namespace JalriTor.Configuration.Tenants.Dto
+{
+    public class TenantSettingsEditDto
+    {
+    }
+}

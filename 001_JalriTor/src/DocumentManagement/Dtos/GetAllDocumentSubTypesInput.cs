@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.DocumentManagement.Dtos
+{
+    public class GetAllDocumentSubTypesInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

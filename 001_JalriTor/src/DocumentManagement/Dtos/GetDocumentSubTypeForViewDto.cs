@@ -1,0 +1,6 @@
+namespace JalriTor.DocumentManagement.Dtos
+{
+    public class GetDocumentSubTypeForViewDto
+    {
+    }
+}

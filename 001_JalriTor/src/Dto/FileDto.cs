@@ -1,0 +1,6 @@
+namespace JalriTor.Dto
+{
+    public class FileDto
+    {
+    }
+}

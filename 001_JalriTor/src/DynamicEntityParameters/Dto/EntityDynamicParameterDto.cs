@@ -1,0 +1,6 @@
+namespace JalriTor.DynamicEntityParameters.Dto
+{
+    public class EntityDynamicParameterDto
+    {
+    }
+}

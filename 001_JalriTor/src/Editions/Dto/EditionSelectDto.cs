@@ -1,0 +1,6 @@
+namespace JalriTor.Editions.Dto
+{
+    public class EditionSelectDto
+    {
+    }
+}

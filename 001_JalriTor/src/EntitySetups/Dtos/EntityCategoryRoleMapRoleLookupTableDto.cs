@@ -1,0 +1,6 @@
+namespace JalriTor.EntitySetups.Dtos
+{
+    public class EntityCategoryRoleMapRoleLookupTableDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.EntitySetups.Dtos
+{
+    public class GetAllEntityCategoriesInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

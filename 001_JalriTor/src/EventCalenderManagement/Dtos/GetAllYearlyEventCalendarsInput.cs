@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.EventCalenderManagement.Dtos
+{
+    public class GetAllYearlyEventCalendarsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

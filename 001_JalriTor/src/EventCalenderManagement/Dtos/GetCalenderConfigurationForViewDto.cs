@@ -1,0 +1,6 @@
+namespace JalriTor.EventCalenderManagement.Dtos
+{
+    public class GetCalenderConfigurationForViewDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.FeeSetups.Dtos
+{
+    public class CreateOrEditFineTemplateDto : EntityDto<int?>
+    {
+    }
+}

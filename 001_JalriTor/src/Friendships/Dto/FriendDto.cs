@@ -1,0 +1,6 @@
+namespace JalriTor.Friendships.Dto
+{
+    public class FriendDto
+    {
+    }
+}

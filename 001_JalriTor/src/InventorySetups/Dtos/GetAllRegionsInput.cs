@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.InventorySetups.Dtos
+{
+    public class GetAllRegionsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

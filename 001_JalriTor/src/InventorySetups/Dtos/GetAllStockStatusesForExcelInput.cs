@@ -1,0 +1,6 @@
+namespace JalriTor.InventorySetups.Dtos
+{
+    public class GetAllStockStatusesForExcelInput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.IssueTracker.Dtos
+{
+    public class GetAllIssuesForExcelInput
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.LeaveManagement.Dtos
+{
+    public class StaffLeaveDto : EntityDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.MultiTenancy.Dto
+{
+    public class CreateTenantInput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.MultiTenancy.Dtos
+{
+    public class GetTenantSystemForEditOutput
+    {
+    }
+}

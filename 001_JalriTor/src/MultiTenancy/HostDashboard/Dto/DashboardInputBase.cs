@@ -1,0 +1,6 @@
+namespace JalriTor.MultiTenancy.HostDashboard.Dto
+{
+    public class DashboardInputBase
+    {
+    }
+}

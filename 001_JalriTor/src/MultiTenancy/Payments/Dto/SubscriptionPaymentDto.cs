@@ -1,0 +1,6 @@
+namespace JalriTor.MultiTenancy.Payments.Dto
+{
+    public class SubscriptionPaymentDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.MultiTenancy.Payments.PayPal.Dto
+{
+    public class PayPalConfigurationDto
+    {
+    }
+}

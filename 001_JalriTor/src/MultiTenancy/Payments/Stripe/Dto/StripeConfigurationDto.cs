@@ -1,0 +1,6 @@
+namespace JalriTor.MultiTenancy.Payments.Stripe.Dto
+{
+    public class StripeConfigurationDto
+    {
+    }
+}

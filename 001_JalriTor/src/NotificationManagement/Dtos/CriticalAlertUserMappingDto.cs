@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.NotificationManagement.Dtos
+{
+    public class CriticalAlertUserMappingDto : EntityDto
+    {
+    }
+}

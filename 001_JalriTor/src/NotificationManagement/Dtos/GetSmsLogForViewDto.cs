@@ -1,0 +1,6 @@
+namespace JalriTor.NotificationManagement.Dtos
+{
+    public class GetSmsLogForViewDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.POSManagement.Dtos
+{
+    public class CreateOrEditPosWorkPeriodDto : EntityDto<int?>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.POSManagement.Dtos
+{
+    public class GetAllPosCustomersForExcelInput
+    {
+    }
+}

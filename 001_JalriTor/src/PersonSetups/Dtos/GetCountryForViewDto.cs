@@ -1,0 +1,6 @@
+namespace JalriTor.PersonSetups.Dtos
+{
+    public class GetCountryForViewDto
+    {
+    }
+}

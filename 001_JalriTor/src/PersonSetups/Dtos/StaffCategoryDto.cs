@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.PersonSetups.Dtos
+{
+    public class StaffCategoryDto : EntityDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.PlanManagement.Dtos
+{
+    public class CreateOrEditLessonPlanWeekDto : EntityDto<int?>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.PlanManagement.Dtos
+{
+    public class GetAllLessonPlanWeeksForExcelInput
+    {
+    }
+}

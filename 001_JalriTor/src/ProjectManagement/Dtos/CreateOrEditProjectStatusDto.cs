@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.ProjectManagement.Dtos
+{
+    public class CreateOrEditProjectStatusDto : EntityDto<int?>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.ProjectSetups.Dtos
+{
+    public class ServiceCategoryDto : EntityDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.PublicWebsite.Dtos
+{
+    public class GetAllContactUsesForExcelInput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.Sessions.Dto
+{
+    public class TenantLoginInfoDto
+    {
+    }
+}

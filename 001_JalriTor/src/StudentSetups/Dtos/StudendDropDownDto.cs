@@ -1,0 +1,6 @@
+namespace JalriTor.StudentSetups.Dtos
+{
+    public class StudendDropDownDto
+    {
+    }
+}

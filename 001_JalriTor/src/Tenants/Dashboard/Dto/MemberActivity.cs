@@ -1,0 +1,6 @@
+namespace JalriTor.Tenants.Dashboard.Dto
+{
+    public class MemberActivity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.UiCustomization.Dto
+{
+    public class UiCustomizationSettingsDto
+    {
+    }
+}

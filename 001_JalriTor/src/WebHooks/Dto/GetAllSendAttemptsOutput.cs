@@ -1,0 +1,6 @@
+namespace JalriTor.WebHooks.Dto
+{
+    public class GetAllSendAttemptsOutput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    public class GetAllTeamsForExcelInput
+    {
+    }
+}

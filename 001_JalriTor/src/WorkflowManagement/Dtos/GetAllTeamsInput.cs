@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace JalriTor.WorkflowManagement.Dtos
+{
+    public class GetAllTeamsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace JalriTor.CommonSetups
+{
+    public enum Days
+    {
+        Sunday = 0,
+        Monday = 1,
+        Tuesday = 2,
+        Wednesday = 3,
+        Thursday = 4,
+        Friday = 5,
+        Saturday = 6
+    }
+}

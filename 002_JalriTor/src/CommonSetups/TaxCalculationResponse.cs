@@ -1,0 +1,6 @@
+namespace JalriTor.CommonSetups
+{
+    public class TaxCalculationResponse
+    {
+    }
+}
