@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace TalvaLio.Styles {
-    [XamlFilePath("Styles\\WhiteTheme.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WhiteTheme : ResourceDictionary {
         /// <summary>

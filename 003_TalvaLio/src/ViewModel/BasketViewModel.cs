@@ -131,11 +131,13 @@ namespace TalvaLio.ViewModel
                 OnPropertyChanged("Address");
 
                 // Every assignment, including the one in GetCart, rewrites the stored authenticate
-                // result and the application context. The store call is not awaited, and a stored
-                // result must already exist.
+                // result (when signed in) and the application context. The store call is not awaited.
                 var authenticateResult = _dataStorageService.RetrieveAuthenticateResult();
-                authenticateResult.Address = _address;
-                _dataStorageService.StoreAuthenticateResultAsync(authenticateResult);
+                if (authenticateResult != null)
+                {
+                    authenticateResult.Address = _address;
+                    _dataStorageService.StoreAuthenticateResultAsync(authenticateResult);
+                }
 
                 _applicationContext.Address = _address;
                 OnPropertyChanged("EnableSave");

@@ -1,6 +1,3 @@
-using TalvaLio.CoreApp;
-using PayPal.Forms;
-using PayPal.Forms.Abstractions;
 
 using Xamarin.Forms;
 using System.ComponentModel;

@@ -6,11 +6,11 @@ using System.Threading.Tasks;
 using Abp.Application.Services.Dto;
 using JalriTor.ApiClient;
 using JalriTor.Common.Dto;
+using GetAllForLookupTableInput = JalriTor.Common.Dto.GetAllForLookupTableInput;
 using JalriTor.POSManagement;
 using JalriTor.POSManagement.Dtos;
 using TalvaLio.Core.Threading;
 using TalvaLio.Models;
-using TalvaLio.Views.Components.Infrastructure;
 
 namespace TalvaLio.ViewModel
 {

@@ -1,9 +1,7 @@
 using JalriTor.ApiClient;
 using JalriTor.ApiClient.Models;
-using JalriTor.Application.Client;
 using JalriTor.Authorization.Accounts;
 using JalriTor.Authorization.Accounts.Dto;
-using JalriTor.Models.Common;
 using JalriTor.Sessions.Dto;
 using TalvaLio.Core.DataStorage;
 using TalvaLio.Models.Common;

@@ -1,9 +1,8 @@
 using PayPal.Forms.Abstractions;
 using TalvaLio.Helpers;
+using TalvaLio.Languages;
+using TalvaLio.ViewModel;
 using TalvaLio.Models;
-using TalvaLio.Models.Account;
-using TalvaLio.Services.Common;
-using TalvaLio.ViewModels.Payment;
 using TalvaLio.Views.Pages.Base;
 using System.ComponentModel;
 using Xamarin.Forms;
@@ -20,6 +19,30 @@ namespace TalvaLio.Views.Pages
             // Builds the XAML tree, so the named entries CardNumber, CardExpirationDate and
             // CvvEntry stay null until this call returns.
             InitializeComponent();
+            BindingContext = new CreditCardPageViewModel();
+        }
+
+        /// <summary>
+        /// The card scanner needs the phone's camera, which this device does not offer.
+        /// </summary>
+        private async void ScanCreditCard(object sender, System.EventArgs e)
+        {
+            await DisplayAlert(AppResources.ScanCard, AppResources.NoCardScanner, AppResources.Okay);
+        }
+
+        /// <summary>
+        /// Keeps the card only when number, expiry and CVV are complete, then goes back.
+        /// </summary>
+        private async void SaveClick(object sender, System.EventArgs e)
+        {
+            var card = (CreditCardPageViewModel)BindingContext;
+            if (card.CardNumber?.Length != 19 || card.CardExpirationDate?.Length != 5 || card.CardCvv?.Length != 3)
+            {
+                await DisplayAlert(AppResources.Error, AppResources.CardIncomplete, AppResources.Okay);
+                return;
+            }
+
+            await Navigation.PopAsync();
         }
     }
 }

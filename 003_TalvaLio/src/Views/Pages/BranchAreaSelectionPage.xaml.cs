@@ -1,15 +1,9 @@
 using TalvaLio.Views.Pages.Base;
-using TalvaLio.Models.DeliveryLocationOptions;
-using Channels = TalvaLio.Constants.AppConsts.Channels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using TalvaLio;
-using TalvaLio.Services.UserConfiguration;
-using TalvaLio.Services.UserConfiguration.Dto;
 using Abp.Collections.Extensions;
 using Abp.Dependency;
-using TalvaLio.Models.Branch;
-using TalvaLio.Services.Common.Dto;
 using TalvaLio.Languages;
 using Acr.UserDialogs;
 

@@ -1,5 +1,4 @@
 using Abp.Dependency;
-using JalriTor.Application.Client;
 using JalriTor.POSManagement.Dtos;
 using TalvaLio.Models;
 using TalvaLio.ViewModel;
@@ -60,6 +59,16 @@ namespace TalvaLio.Views.Pages
             await Navigation.PushAsync(new ProductDetail(product));
         }
 
+
+        /// <summary>
+        /// A tap on the chosen category's pictures opens that category's own page.
+        /// </summary>
+        async void OpenCategory(System.Object sender, System.EventArgs e)
+        {
+            var category = (BindingContext as ClassificationDetailViewModel).PosCategory;
+            if (category != null)
+                await Navigation.PushAsync(new CategoryDetailPage(category));
+        }
 
         async void BackPage(System.Object sender, System.EventArgs e)
         {

@@ -1,4 +1,3 @@
-using TalvaLio.Enums;
 using TalvaLio.Models;
 using System;
 using Xamarin.Forms;

@@ -24,7 +24,7 @@ namespace TalvaLio.Views.Pages
             if (view == null)
                 return;
 
-            var product = view.BindingContext as ProductListModel;
+            var product = view.BindingContext as OrderProduct;
             if (product != null)
             {
                 // With _open false this toggles the flag: a shown item list becomes hidden and a
@@ -41,7 +41,7 @@ namespace TalvaLio.Views.Pages
             if (view == null)
                 return;
 
-            var product = view.BindingContext as PosProduct;
+            var product = view.BindingContext as OrderProduct;
             if (product == null)
                 return;
 

@@ -1,6 +1,5 @@
 using System;
 using Abp.Dependency;
-using TalvaLio.ViewModel.Dashboard.MyReservations;
 using TalvaLio.Views.CustomView;
 using TalvaLio.Views.Pages.Base;
 using Xamarin.Forms;
@@ -8,50 +7,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TalvaLio.Views.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MyReservationsPage : BasePage, IXamarinView, ITransientDependency
     {
-        private MyReservationsViewModel _viewModel;
-        public MyReservationsPage ()
-		{
-            // preConfigure must run before InitializeComponent and postConfigure after it, so the
-            // view model is resolved only once the XAML-built controls exist.
-            this.preConfigure();
-            InitializeComponent();
-            this.postConfigure();
-		}
-
-        private void preConfigure()
-        {
-
-        }
-
-        private void postConfigure()
-        {
-            // The view model is resolved in the constructor, and the appearance handlers use it
-            // without a null check, so this must succeed before the page is shown.
-            _viewModel = this.GetViewModel<MyReservationsViewModel>();
-            this.BindingContext = _viewModel;
-        }
-
-        protected override void ViewIsAppearing(object sender, EventArgs args)
-        {
-            base.ViewIsAppearing(sender, args);
-
-            // Init runs on every appearance, not once, so returning to the page reloads the
-            // reservations.
-            _viewModel.Init();
-        }
-
-        protected override void ViewIsDisappearing(object sender, EventArgs args)
-        {
-            base.ViewIsDisappearing(sender, args);
-
-            // PopPage is called whenever the page disappears, including when another page is
-            // pushed on top, not only on back navigation.
-            _viewModel.PopPage();
-        }
-
         private DataTemplate CreateReservationItemTemplate()
         {
             // The factory runs once per rendered item, so every control here is new and bound to
@@ -101,7 +58,7 @@ namespace TalvaLio.Views.Pages
                 statusRow.Children.Add(CreateIcon("\uEED8"));
                 var statusCaption = CreateLabel(15);
                 statusCaption.Text = "Status: ";
-                statusCaption.SetBinding(Label.TextColorProperty, "WhiteDarkFontColor");
+                statusCaption.SetDynamicResource(Label.TextColorProperty, "WhiteDarkFontColor");
                 statusRow.Children.Add(statusCaption);
                 var statusLabel = CreateLabel(15);
                 statusLabel.SetBinding(Label.TextProperty, "Status");
@@ -123,7 +80,7 @@ namespace TalvaLio.Views.Pages
                 remarksHeader.Children.Add(CreateIcon("\uEFAB"));
                 var remarksCaption = CreateLabel(15);
                 remarksCaption.Text = "Remarks: ";
-                remarksCaption.SetBinding(Label.TextColorProperty, "WhiteDarkFontColor");
+                remarksCaption.SetDynamicResource(Label.TextColorProperty, "WhiteDarkFontColor");
                 remarksHeader.Children.Add(remarksCaption);
                 remarksLayout.Children.Add(remarksHeader);
                 var remarksLabel = CreateLabel(15);
@@ -131,7 +88,7 @@ namespace TalvaLio.Views.Pages
                 // icon.
                 remarksLabel.Margin = new Thickness(20, 0, 5, 0);
                 remarksLabel.SetBinding(Label.TextProperty, "PosReservation.Remarks");
-                remarksLabel.SetBinding(Label.TextColorProperty, "WhiteDarkFontColor");
+                remarksLabel.SetDynamicResource(Label.TextColorProperty, "WhiteDarkFontColor");
                 remarksLayout.Children.Add(remarksLabel);
                 itemLayout.Children.Add(remarksLayout);
 
@@ -146,13 +103,13 @@ namespace TalvaLio.Views.Pages
                 amountRow.Children.Add(CreateIcon("\uEFC5"));
                 var amountCaption = CreateLabel(15);
                 amountCaption.Text = "Charges: ";
-                amountCaption.SetBinding(Label.TextColorProperty, "WhiteDarkFontColor");
+                amountCaption.SetDynamicResource(Label.TextColorProperty, "WhiteDarkFontColor");
                 amountRow.Children.Add(amountCaption);
                 var amountLabel = CreateLabel(15);
                 // The N format adds group separators and the culture's default decimals, for
                 // example 1234.5 shows as "1,234.50" in en-US.
                 amountLabel.SetBinding(Label.TextProperty, new Binding("PosReservation.Amount", stringFormat: "{0:N}"));
-                amountLabel.SetBinding(Label.TextColorProperty, "WhiteDarkFontColor");
+                amountLabel.SetDynamicResource(Label.TextColorProperty, "WhiteDarkFontColor");
                 amountRow.Children.Add(amountLabel);
                 itemLayout.Children.Add(amountRow);
 
@@ -175,7 +132,7 @@ namespace TalvaLio.Views.Pages
                 // so taps reach the page-level view model while the parameter below still comes
                 // from the item.
                 cancelTap.SetBinding(TapGestureRecognizer.CommandProperty,
-                    new Binding("BindingContext.OpenReservationCommand", source: this.FindByName<object>("BestSeller")));
+                    new Binding("BindingContext.OpenReservationCommand", source: BestSeller));
                 // The whole PosReservation object is handed to the command, not just its display
                 // text.
                 cancelTap.SetBinding(TapGestureRecognizer.CommandParameterProperty, "PosReservation");
@@ -259,5 +216,9 @@ namespace TalvaLio.Views.Pages
             return label;
         }
 
+        private sealed partial class ReservationTemplate
+        {
+            internal object LoadDataTemplate() => root.CreateReservationItemTemplate().CreateContent();
+        }
     }
 }

@@ -1,10 +1,7 @@
 using Abp.Dependency;
 using Acr.UserDialogs;
 using JalriTor.POSManagement.Dtos;
-using TalvaLio.Enums;
 using TalvaLio.Languages;
-using TalvaLio.Managers;
-using TalvaLio.Managers.Navigation.AppNavigationManager;
 using TalvaLio.Services;
 using TalvaLio.ViewModel;
 using TalvaLio.ViewModel.Base;

@@ -2,8 +2,6 @@ namespace TalvaLio.Views.Pages
 {
     using Abp.Dependency;
     using FFImageLoading.Forms;
-    using JalriTor.Application.Shared.Enum;
-    using JalriTor.Application.Shared.Shared.Base.Dto;
     using Newtonsoft.Json;
     using PayPal.Forms;
     using PayPal.Forms.Abstractions;
@@ -14,14 +12,12 @@ namespace TalvaLio.Views.Pages
     using TalvaLio.ViewModel.Base;
     using TalvaLio.Views.CustomView;
     using TalvaLio.Views.Pages.Base;
-    using Xamarin.Essentials;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 
     /// <summary>
     /// ProductDetail
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ProductDetail : BasePage, IXamarinView, ITransientDependency
     {
         /// <summary>
@@ -35,6 +31,8 @@ namespace TalvaLio.Views.Pages
         /// <summary>
         /// Builds the card that shows a single review.
         /// </summary>
+        private object CreateRateItemView() => CreateStarTemplate().CreateContent();
+
         private View CreateCommentItemView()
         {
             // Builds the review card in code; every binding below resolves against the review item

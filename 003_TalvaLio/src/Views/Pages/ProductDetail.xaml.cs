@@ -1,16 +1,13 @@
 using Abp.Application.Services.Dto;
 using Abp.Dependency;
-using TalvaLio.Core;
 using TalvaLio.Core.Threading;
 using TalvaLio.CustomControl;
 using TalvaLio.Helpers;
 using TalvaLio.Languages;
 using TalvaLio.Models;
 using TalvaLio.Services;
-using TalvaLio.Services.Abstract;
 using TalvaLio.ViewModel;
 using System;
-using ViewerEx.Helpers;
 using TalvaLio.Views.Pages.Base;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -48,6 +45,12 @@ namespace TalvaLio.Views.Pages
             InitializeComponent();
             // Wishlist and review entries start at quantity 1.
             AsyncRunner.Run((BindingContext as ProductDetailViewModel).GetProuct(product.WishList.POSProductId.Value, 1));
+        }
+        public ProductDetail(OrderProduct product)
+        {
+            _posProductId = product.QuotationOrder.POSProductId.Value;
+            InitializeComponent();
+            AsyncRunner.Run((BindingContext as ProductDetailViewModel).GetProuct(product.QuotationOrder.POSProductId.Value, 1));
         }
         public ProductDetail(PosProductReview product)
         {

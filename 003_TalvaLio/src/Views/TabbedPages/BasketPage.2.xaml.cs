@@ -1,14 +1,9 @@
 using Abp.Dependency;
 using Newtonsoft.Json;
-using PayPal.Forms;
-using PayPal.Forms.Abstractions;
 using TalvaLio.CustomControl;
-using TalvaLio.DataSources.TabItemSources;
 using TalvaLio.Helpers;
 using TalvaLio.Languages;
 using TalvaLio.Renderers;
-using TalvaLio.Services.Api.Models;
-using TalvaLio.Utilities;
 using TalvaLio.ViewModel;
 using TalvaLio.Views.Pages;
 using TalvaLio.Views.Pages.Base;
@@ -17,25 +12,12 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using TalvaLio.Services.Api.Dto.Base;
 
 namespace TalvaLio.Views.TabbedPages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BasketPage : BasePage, IXamarinView, ITransientDependency
     {
-        #region Properties
-
-        private string BASE_URL = MyConsts.PayPalUrl;
-        #endregion
-
         #region Constructors & Initialization
-
-        public BasketPage()
-        {
-            InitializeComponent();
-             
-        }
 
         /// <summary>
         /// Builds the whole page in code. The binding paths (CartProducts, PriceText, EnableSave,
@@ -222,6 +204,15 @@ namespace TalvaLio.Views.TabbedPages
             addressStack.Children.Add(addressFrame);
             mainStack.Children.Add(addressStack);
 
+            // The address page, card payment and PayPal, each opened by its handler on this page.
+            var addAddressButton = new Button { Text = AppResources.AddNewAddress };
+            addAddressButton.Clicked += AddAddressClick;
+            var payByCardButton = new Button { Text = AppResources.PayByCard };
+            payByCardButton.Clicked += ContinueClick;
+            var payPalButton = new Button { Text = AppResources.PayPal };
+            payPalButton.Clicked += ContinueWithPaypal;
+            mainStack.Children.Add(new StackLayout { Children = { addAddressButton, payByCardButton, payPalButton } });
+
             // Place order
             var placeOrderStack = new StackLayout { VerticalOptions = LayoutOptions.EndAndExpand };
             placeOrderStack.SetBinding(IsVisibleProperty, "EnableSave");
@@ -299,14 +290,15 @@ namespace TalvaLio.Views.TabbedPages
         #endregion
         #endregion
 
-        #region Methods
-        /// <summary>
-        /// The same tap also runs the bound AddAddressCommand, so both actions fire on each tap.
-        /// </summary>
-        public void SignIn_Clicked(object sender, EventArgs e)
+        private StackLayout MainStack;
+        private RepeaterView BasketItems;
+        private Label TotalPrice;
+
+        private sealed class BasketItemTemplateLoader
         {
-            Navigation.PushAsync(new LoginPage());
+            internal BasketPage root;
+
+            internal object LoadDataTemplate() => root.CreateBasketItemCell();
         }
-        #endregion
     }
 }

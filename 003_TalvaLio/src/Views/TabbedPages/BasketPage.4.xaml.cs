@@ -1,32 +1,13 @@
-using TalvaLio.ViewModel.Basket;
-using Plugin.Connectivity;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
-
-
-
-using TalvaLio.Languages;
-using TalvaLio.Languages.Resources;
-using TalvaLio.ViewModel.Account;
-using JalriTor.Application.Client.AuthConfigurations.Dto;
-
-using TalvaLio.ViewModel.CustomDialogViewModel.Message;
-using TalvaLio.Navigation.NavigationHelper;
-using TalvaLio.Views.Pages.Base;
 using TalvaLio.Views.CustomView;
+using TalvaLio.Views.Pages.Base;
 using Abp.Dependency;
 
 namespace TalvaLio.Views.TabbedPages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BasketPage : BasePage, IXamarinView, ITransientDependency
     {
         #region constructor
-
-        public BasketPage()
-        {
-            InitializeComponent();
-        }
 
         #endregion
 

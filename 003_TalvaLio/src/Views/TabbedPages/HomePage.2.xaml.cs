@@ -5,7 +5,6 @@ using TalvaLio.Languages;
 using TalvaLio.Processors;
 using TalvaLio.Renderers;
 using TalvaLio.ViewModel.Base;
-using TalvaLio.ViewModels;
 using TalvaLio.Views.CustomView;
 using TalvaLio.Views.Pages.Base;
 using Xamarin.Forms;
@@ -213,7 +212,7 @@ namespace TalvaLio.Views.TabbedPages
             BestSellerList.Focused += BestSellerList_Focused;
             BestSellerList.SetValue(StackLayout.SpacingProperty, 2d);
 
-            var bestSellerTemplateLoader = new BestSellerItemTemplate { root = this };
+            var bestSellerTemplateLoader = new ProductCellTemplate { root = this };
             var bestSellerTemplate = new DataTemplate(bestSellerTemplateLoader.LoadDataTemplate);
             bestSellerTemplateLoader.parentValues = new object[] { bestSellerTemplate, BestSellerList, bestSellerScroll, contentLayout, mainScroll, rootGrid, this };
             BestSellerList.SetValue(RepeaterView.ItemTemplateProperty, bestSellerTemplate);
@@ -265,6 +264,33 @@ namespace TalvaLio.Views.TabbedPages
             rootGrid.Children.Add(BasketLayout);
 
             Content = rootGrid;
+        }
+
+        private RepeaterView CategoryList;
+        private CustomView.CarouselView CarouselView;
+        private RepeaterView BestSellerList;
+        private PancakeView BasketLayout;
+
+        private sealed class CategoryItemTemplate
+        {
+            internal HomePage root;
+            internal object[] parentValues;
+
+            internal object LoadDataTemplate() => root.CreatePosClassificationTemplate().CreateContent();
+        }
+
+        private sealed class BannerItemTemplate
+        {
+            internal HomePage root;
+            internal object[] parentValues;
+
+            internal object LoadDataTemplate() => root.CreateImageTemplate().CreateContent();
+        }
+
+        private sealed partial class ProductCellTemplate
+        {
+            internal HomePage root;
+            internal object[] parentValues;
         }
     }
 }

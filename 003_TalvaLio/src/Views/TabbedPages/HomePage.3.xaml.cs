@@ -1,11 +1,6 @@
 using Abp.Dependency;
 using FFImageLoading.Forms;
-using Plugin.Settings;
-using TalvaLio.Common.Helper;
-using TalvaLio.Service.Category;
 using TalvaLio.ViewModel.Base;
-using TalvaLio.ViewModel.Category.Dto;
-using TalvaLio.ViewModel.User.Dto;
 using TalvaLio.Views.CustomView;
 using TalvaLio.Views.Pages.Base;
 using Xamarin.Forms;
@@ -13,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TalvaLio.Views.TabbedPages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HomePage : BasePage, IXamarinView, ITransientDependency
     {
         private DataTemplate CreatePosClassificationTemplate()
@@ -85,7 +79,7 @@ namespace TalvaLio.Views.TabbedPages
                     Margin = new Thickness(0),
                     Aspect = Aspect.AspectFill
                 };
-                image.SetBinding(CachedImage.SourceProperty, "ImageFilePath");
+                image.SetBinding(CachedImage.SourceProperty, "ImagePath");
 
                 // This template yields a ContentView rather than a ViewCell.
                 return new ContentView { Content = image };

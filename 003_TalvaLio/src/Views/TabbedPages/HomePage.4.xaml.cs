@@ -22,7 +22,7 @@ namespace TalvaLio.Views.TabbedPages
 
                 var card = new PancakeView();
                 card.Margin = new Thickness(5);
-                card.SetValue(Layout.PaddingProperty, new Thickness(5));
+                card.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(5));
                 // A dynamic resource rather than a fixed colour lets the card follow theme changes
                 // while it is on screen.
                 card.SetDynamicResource(VisualElement.BackgroundColorProperty, "ItemColor");

@@ -16,9 +16,9 @@ namespace TalvaLio.Views.TabbedPages
 	public partial class HomePage : BasePage, IXamarinView, ITransientDependency
 	{
         /// <summary>
-        /// Starts as an empty model so the drop handler has a value even before any drag begins.
+        /// The product card being dragged; set when a drag begins.
         /// </summary>
-        ProductListModel product = new ProductListModel();
+        PosProduct product;
 		public HomePage()
 		{
 			InitializeComponent();
@@ -89,7 +89,7 @@ namespace TalvaLio.Views.TabbedPages
             BasketLayout.IsVisible = true;
             // Records the dragged item here because the drop handler reads this field rather than
             // the drop event data.
-            product = (sender as Element).BindingContext as ProductListModel;
+            product = (sender as Element).BindingContext as PosProduct;
         }
 
         private void BestSellerList_Focused(object sender, FocusEventArgs e)

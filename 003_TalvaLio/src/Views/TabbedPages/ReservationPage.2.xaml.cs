@@ -4,7 +4,6 @@ using FFImageLoading.Forms;
 using TalvaLio.Helpers;
 using TalvaLio.Languages;
 using TalvaLio.Renderers;
-using TalvaLio.Services.Interfaces;
 using TalvaLio.ViewModel.Base;
 using TalvaLio.Views.CustomView;
 using Abp.Dependency;
@@ -14,20 +13,8 @@ namespace TalvaLio.Views.TabbedPages
     /// <summary>
     /// Reservation page
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ReservationPage : Pages.Base.BasePage, IXamarinView, ITransientDependency
     {
-        #region - Ctor -
-        /// <summary>
-        /// Builds the whole view in code rather than from markup; InitializeComponent is defined
-        /// here, so the constructor only calls it.
-        /// </summary>
-        public ReservationPage()
-        {
-            InitializeComponent();
-        }
-        #endregion
-
         #region - Layout -
         /// <summary>
         /// The view model is wired automatically and every control binds by property name, so

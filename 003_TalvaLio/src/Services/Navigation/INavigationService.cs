@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace TalvaLio.Services.Navigation
+{
+    public interface INavigationService
+    {
+        Task GotToHomePage();
+    }
+}

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace TalvaLio.Views.Pages.Base
+{
+    public class BasePage : ContentPage
+    {
+    }
+}

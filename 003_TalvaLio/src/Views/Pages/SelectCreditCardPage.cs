@@ -1,0 +1,28 @@
+using TalvaLio.Languages;
+using TalvaLio.Views.PartialViews;
+using TalvaLio.Views.Pages.Base;
+using Xamarin.Forms;
+
+namespace TalvaLio.Views.Pages
+{
+    /// <summary>
+    /// Choosing how to pay by card: it leads to adding a new card.
+    /// </summary>
+    public class SelectCreditCardPage : BasePage
+    {
+        public SelectCreditCardPage()
+        {
+            SetDynamicResource(BackgroundColorProperty, "BackgroundColor");
+            NavigationPage.SetHasNavigationBar(this, false);
+
+            var addCard = new Button { Text = AppResources.AddNewCard };
+            addCard.SetDynamicResource(StyleProperty, "ButtonStyle");
+            addCard.Clicked += async (sender, e) => await Navigation.PushAsync(new AddNewCardPage());
+            Content = new StackLayout
+            {
+                Margin = new Thickness(10),
+                Children = { new NavigationBarPartialView { BackButtonVisibler = true, NavigationTitle = AppResources.PayByCard }, addCard }
+            };
+        }
+    }
+}
