@@ -1,4 +1,5 @@
 using Abp;
+using Abp.Dependency;
 using JalriTor.ApiClient;
 using TalvaLio.Core.Dependency;
 using TalvaLio.Services.Pages;
@@ -20,7 +21,8 @@ namespace TalvaLio
             InitializeComponent();
             Resources.MergedDictionaries.Add(new WhiteTheme());
 
-            _bootstrapper = AbpBootstrapper.Create<TalvaLioModule>();
+            // Each app gets its own container, so a new App never meets another's registrations.
+            _bootstrapper = AbpBootstrapper.Create<TalvaLioModule>(options => options.IocManager = new IocManager());
             _bootstrapper.Initialize();
             DependencyResolver.IocManager = _bootstrapper.IocManager;
         }

@@ -10,7 +10,6 @@ namespace JalriTor.ApiClient
     public interface IApplicationContext
     {
         TenantInformation CurrentTenant { get; }
-
         GetCurrentLoginInformationsOutput LoginInfo { get; set; }
 
         /// <summary>Delivery address of the order.</summary>
@@ -18,13 +17,9 @@ namespace JalriTor.ApiClient
 
         /// <summary>The owner key of cart, wish list, reviews, orders and reservations.</summary>
         Guid UserRespectiveGuid { get; set; }
-
         string MobileNumber { get; set; }
-
         string Fullname { get; set; }
-
         DateTime? DateOfBirth { get; set; }
-
         string Email { get; set; }
 
         void SetAsTenant(string tenancyName, int tenantId, string serverRootAddress);
@@ -36,19 +31,12 @@ namespace JalriTor.ApiClient
     public class ApplicationContext : IApplicationContext, ISingletonDependency
     {
         public TenantInformation CurrentTenant { get; private set; }
-
         public GetCurrentLoginInformationsOutput LoginInfo { get; set; }
-
         public string Address { get; set; }
-
         public Guid UserRespectiveGuid { get; set; }
-
         public string MobileNumber { get; set; }
-
         public string Fullname { get; set; }
-
         public DateTime? DateOfBirth { get; set; }
-
         public string Email { get; set; }
 
         public void SetAsTenant(string tenancyName, int tenantId, string serverRootAddress)

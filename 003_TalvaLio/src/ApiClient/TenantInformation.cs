@@ -17,9 +17,7 @@ namespace JalriTor.ApiClient
         }
 
         public string TenancyName { get; set; }
-
         public int TenantId { get; set; }
-
         public string TenantRootAddress { get; set; }
     }
 }

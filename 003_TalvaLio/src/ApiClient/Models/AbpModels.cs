@@ -6,7 +6,6 @@ namespace JalriTor.ApiClient.Models
     public class AbpAuthenticateModel
     {
         public string UserNameOrEmailAddress { get; set; }
-
         public string Password { get; set; }
     }
 
@@ -14,21 +13,13 @@ namespace JalriTor.ApiClient.Models
     public class AbpAuthenticateResultModel
     {
         public string AccessToken { get; set; }
-
         public string EncryptedAccessToken { get; set; }
-
         public int ExpireInSeconds { get; set; }
-
         public long UserId { get; set; }
-
         public string Address { get; set; }
-
         public string MobileNumber { get; set; }
-
         public string Fullname { get; set; }
-
         public DateTime? DateOfBirth { get; set; }
-
         public string Email { get; set; }
     }
 
@@ -36,20 +27,15 @@ namespace JalriTor.ApiClient.Models
     public class AbpResponse<T>
     {
         public T Result { get; set; }
-
         public bool Success { get; set; }
-
         public AbpError Error { get; set; }
-
         public bool UnAuthorizedRequest { get; set; }
     }
 
     public class AbpError
     {
         public int Code { get; set; }
-
         public string Message { get; set; }
-
         public string Details { get; set; }
     }
 }
