@@ -169,7 +169,7 @@ namespace TextScreenPlatform
                 {
                     _tabs = tp;
                     _sb.AppendLine("tabs: " + string.Join(" | ", tp.Children.Select((c, i) =>
-                        c == tp.CurrentPage ? $"<{i + 1}:{c.Title}>" : $"{i + 1}:{c.Title}")));
+                        c == tp.CurrentPage ? $"<{i + 1}:{TabText(c)}>" : $"{i + 1}:{TabText(c)}")));
                 }
                 if (page is NavigationPage np && np.Navigation.NavigationStack.Count > 1)
                     _sb.AppendLine("< back (" + string.Join(" > ", np.Navigation.NavigationStack.Select(s => s.Title)) + ")");
@@ -253,6 +253,10 @@ namespace TextScreenPlatform
             FontImageSource f => "glyph " + f.Glyph,
             _ => s.GetType().Name,
         };
+
+        /// <summary>A tab shows its title; a tab with only an icon shows the icon (here its file name), as the device's tab bar does.</summary>
+        static string TabText(Page tab) =>
+            string.IsNullOrEmpty(tab.Title) && tab.IconImageSource != null ? Source(tab.IconImageSource) : tab.Title;
 
         static object Prop(object o, string name)
         {

@@ -66,7 +66,6 @@ namespace TalvaLio.Languages
         public static string TenantIsNotActive => ResourceManager.GetString("TenantIsNotActive", Culture);
         public static string AddToBasket => ResourceManager.GetString("AddToBasket", Culture);
         public static string Back => ResourceManager.GetString("Back", Culture);
-        public static string CardIncomplete => ResourceManager.GetString("CardIncomplete", Culture);
         public static string NoCardScanner => ResourceManager.GetString("NoCardScanner", Culture);
         public static string PayByCard => ResourceManager.GetString("PayByCard", Culture);
         public static string PayPal => ResourceManager.GetString("PayPal", Culture);

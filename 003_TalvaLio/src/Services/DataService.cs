@@ -16,9 +16,9 @@ namespace TalvaLio.Services
 
         public IEnumerable<NotificationModel> NotificationList { get; } = new List<NotificationModel>
         {
-            new NotificationModel { Title = "Order placed", SubTitle = "Your order is being prepared.", Image = "\uEED1" },
-            new NotificationModel { Title = "Reservation", SubTitle = "Your table reservation was received.", Image = "\uEECD" },
-            new NotificationModel { Title = "New products", SubTitle = "New products are in the shop.", Image = "\uEEC8" }
+            new NotificationModel { Title = "Order placed", SubTitle = "Your order is being prepared.", Image = "Basket" },
+            new NotificationModel { Title = "Reservation", SubTitle = "Your table reservation was received.", Image = "Reservation" },
+            new NotificationModel { Title = "New products", SubTitle = "New products are in the shop.", Image = "Home" }
         };
     }
 }

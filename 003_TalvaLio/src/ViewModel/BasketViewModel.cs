@@ -54,6 +54,8 @@ namespace TalvaLio.ViewModel
         public async Task GetCart()
         {
             Address = _applicationContext.Address;
+            // Coming back from sign-in: the sign-in button follows the new state.
+            OnPropertyChanged("ShowLoginButton");
 
             // A fresh collection is assigned before the awaits, so calling this again never
             // appends to items from an earlier load.

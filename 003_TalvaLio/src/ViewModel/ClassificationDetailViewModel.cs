@@ -73,7 +73,7 @@ namespace TalvaLio.ViewModel
         {
             _input.PosClassificationId = posClassification.PosClassification.Id;
             AsyncRunner.Run(WebRequestExecuter.Execute(
-                async () => await _pOSManagementAppService.GetAllPOSCategories(new GetAllPOSCategoriesInput
+                async () => await _pOSManagementAppService.GetAllPOSCategoriesWithPictureId(new GetAllPOSCategoriesInput
                 {
                     PosClassificationId = posClassification.PosClassification.Id,
                     MaxResultCount = 100

@@ -31,18 +31,11 @@ namespace TalvaLio.Views.Pages
         }
 
         /// <summary>
-        /// Keeps the card only when number, expiry and CVV are complete, then goes back.
+        /// Saving closes the page and returns to the card selection.
         /// </summary>
         private async void SaveClick(object sender, System.EventArgs e)
         {
-            var card = (CreditCardPageViewModel)BindingContext;
-            if (card.CardNumber?.Length != 19 || card.CardExpirationDate?.Length != 5 || card.CardCvv?.Length != 3)
-            {
-                await DisplayAlert(AppResources.Error, AppResources.CardIncomplete, AppResources.Okay);
-                return;
-            }
-
-            await Navigation.PopAsync();
+            await Navigation.PopModalAsync();
         }
     }
 }

@@ -17,7 +17,8 @@ namespace TalvaLio.Views.Pages
 
             var addCard = new Button { Text = AppResources.AddNewCard };
             addCard.SetDynamicResource(StyleProperty, "ButtonStyle");
-            addCard.Clicked += async (sender, e) => await Navigation.PushAsync(new AddNewCardPage());
+            // Modal, as AddNewCardPage's navigation bar (IsModalpage) and Save close it.
+            addCard.Clicked += async (sender, e) => await Navigation.PushModalAsync(new AddNewCardPage());
             Content = new StackLayout
             {
                 Margin = new Thickness(10),
