@@ -63,7 +63,6 @@ namespace TalvaLio.Languages
         public static string Trending => ResourceManager.GetString("Trending", Culture);
         public static string ViewAll => ResourceManager.GetString("ViewAll", Culture);
         public static string YourComment => ResourceManager.GetString("YourComment", Culture);
-        public static string TenantIsNotActive => ResourceManager.GetString("TenantIsNotActive", Culture);
         public static string AddToBasket => ResourceManager.GetString("AddToBasket", Culture);
         public static string Back => ResourceManager.GetString("Back", Culture);
         public static string NoCardScanner => ResourceManager.GetString("NoCardScanner", Culture);
