@@ -56,10 +56,7 @@ namespace TalvaLio.CustomControl
 
         private void OnItemsSourceChanged(IEnumerable oldValue, IEnumerable newValue)
         {
-            if (oldValue is INotifyCollectionChanged oldCollection)
-                oldCollection.CollectionChanged -= OnCollectionChanged;
-            if (newValue is INotifyCollectionChanged newCollection)
-                newCollection.CollectionChanged += OnCollectionChanged;
+            TemplatedItemView.Follow(oldValue, newValue, OnCollectionChanged);
             Rebuild();
         }
 

@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Collections.Specialized;
 using Xamarin.Forms;
 
 namespace TalvaLio.CustomControl
@@ -8,6 +10,17 @@ namespace TalvaLio.CustomControl
     /// </summary>
     internal static class TemplatedItemView
     {
+        /// <summary>
+        /// Moves the handler from the old items source to the new one, where they report changes.
+        /// </summary>
+        public static void Follow(IEnumerable oldValue, IEnumerable newValue, NotifyCollectionChangedEventHandler handler)
+        {
+            if (oldValue is INotifyCollectionChanged oldCollection)
+                oldCollection.CollectionChanged -= handler;
+            if (newValue is INotifyCollectionChanged newCollection)
+                newCollection.CollectionChanged += handler;
+        }
+
         public static View Create(DataTemplate template, object item, BindableObject container)
         {
             if (template is DataTemplateSelector selector)

@@ -68,8 +68,7 @@ namespace TalvaLio.ViewModel
                             Name = item.User,
                             Comment = item.PosProductReview.Comment,
                             CommentTime = item.Date,
-                            Rates = new ObservableCollection<StartList>(Enumerable.Range(1, item.PosProductReview.Rating)
-                                .Select(i => new StartList { StarImg = "\uF000", Rating = i, Color = "#FFFFFF" }))
+                            Rates = ProductDetailViewModel.GetStartLists(item.PosProductReview.Rating)
                         }));
                     }
                     _totalCount = result.TotalCount;

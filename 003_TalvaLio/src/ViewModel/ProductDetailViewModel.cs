@@ -233,7 +233,7 @@ namespace TalvaLio.ViewModel
         /// Makes one star per rating point, numbered from 1; a rating of zero or less gives an
         /// empty list.
         /// </summary>
-        private ObservableCollection<StartList> GetStartLists(int rating)
+        internal static ObservableCollection<StartList> GetStartLists(int rating)
         {
             var stars = new ObservableCollection<StartList>();
             for (int i = 0; i < rating; i++)

@@ -65,10 +65,7 @@ namespace TalvaLio.Views.CustomView
 
         private void OnFlowItemsSourceChanged(IEnumerable oldValue, IEnumerable newValue)
         {
-            if (oldValue is INotifyCollectionChanged oldCollection)
-                oldCollection.CollectionChanged -= OnFlowCollectionChanged;
-            if (newValue is INotifyCollectionChanged newCollection)
-                newCollection.CollectionChanged += OnFlowCollectionChanged;
+            TemplatedItemView.Follow(oldValue, newValue, OnFlowCollectionChanged);
             RebuildRows(false);
         }
 
