@@ -53,6 +53,10 @@ namespace Solution.Tests.App
             var rows = ((ITemplatedItemsView<Cell>)Descendants(app.CurrentPage).OfType<FlowListView>().Single()).TemplatedItems;
             int total = Pos(p => p.GetAllPOSProductsWithPictureId(new GetAllPOSProductsInput { Filter = "", MaxResultCount = 1 })).TotalCount;
             Assert.Equal(5, products.Count);
+            rows.Last().SendAppearing();
+            rows.Last().SendAppearing(); // shown again before the next page has come
+            app.Do("show");
+            Assert.Equal(10, products.Count);
 
             using (var calls = new HttpTest())
             {
