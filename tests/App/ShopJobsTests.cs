@@ -106,6 +106,11 @@ namespace Solution.Tests.App
             var products = Pos(p => p.GetAllPOSProductsWithPictureId(new GetAllPOSProductsInput { Filter = "", POSCategoryId = category.Id, MaxResultCount = 5 }));
             Assert.Equal(products.Items.Select(p => p.POSProduct.Name), app.ViewModel<CategoryDetailViewModel>().Products.Select(p => p.POSProduct.Name));
             Assert.All(products.Items, p => Assert.Contains($"| {p.POSProduct.Name} |", app.Text));
+            var view = app.ViewModel<CategoryDetailViewModel>();
+            view.FilterText = "";
+            view.FilterText = ""; // a new search before the last one's answer has come
+            app.Do("show");
+            Assert.Equal(products.Items.Select(p => p.POSProduct.Name), view.Products.Select(p => p.POSProduct.Name));
 
             var word = products.Items.Last().POSProduct.Name.Split(' ')[0];
             app.Do("type", "search (", word);

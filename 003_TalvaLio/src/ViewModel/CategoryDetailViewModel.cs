@@ -22,6 +22,7 @@ namespace TalvaLio.ViewModel
         private int _totalUsersCount;
         private int _currentPage;
         private bool _isInitialized;
+        private int _fetchVersion;
         private POSCategory _posCategory;
 
 
@@ -67,6 +68,7 @@ namespace TalvaLio.ViewModel
 
         private async Task RefreshProductsAsync()
         {
+            _fetchVersion++;
             Products.Clear();
             _input.SkipCount = 0;
             _currentPage = 0;
@@ -98,6 +100,7 @@ namespace TalvaLio.ViewModel
         }
         private async Task FetchProductsAsync()
         {
+            var version = _fetchVersion;
             await WebRequestExecuter.Execute(
 
             //get all POS product
@@ -107,6 +110,11 @@ namespace TalvaLio.ViewModel
            (result) =>
            {
 
+
+               if (version != _fetchVersion)
+               {
+                   return Task.CompletedTask;
+               }
 
                foreach (var item in result.Items)
                {
