@@ -156,7 +156,7 @@ namespace TalvaLio.ViewModel
             //request more data
             _input.SkipCount = 5 * (++_currentPage);
 
-            await FetchProductsAsync();
+            await SetBusyAsync(FetchProductsAsync);
         }
 
         /// <summary>

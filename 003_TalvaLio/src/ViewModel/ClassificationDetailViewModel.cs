@@ -123,7 +123,7 @@ namespace TalvaLio.ViewModel
             }
 
             _input.SkipCount = _input.MaxResultCount * (++_currentPage);
-            await FetchProductsAsync();
+            await SetBusyAsync(FetchProductsAsync);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace TalvaLio.ViewModel
             }
 
             _input.SkipCount = _input.MaxResultCount * (++_currentPage);
-            await FetchReviewsAsync();
+            await SetBusyAsync(FetchReviewsAsync);
         }
 
         public async Task RefreshReviewsAsync()

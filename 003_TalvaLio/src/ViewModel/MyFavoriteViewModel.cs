@@ -125,7 +125,7 @@ namespace TalvaLio.ViewModel
             // Page index increments before use: with five per page, the second call requests
             // SkipCount 10.
             _input.SkipCount = _input.MaxResultCount * (++_currentPage);
-            await FetchProductsAsync();
+            await SetBusyAsync(FetchProductsAsync);
         }
 
         public async Task RefreshProductsAsync()

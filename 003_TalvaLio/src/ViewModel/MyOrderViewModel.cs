@@ -90,7 +90,7 @@ namespace TalvaLio.ViewModel
 
             // With two per page, the first extra load skips 2 and the next skips 4.
             _input.SkipCount = _input.MaxResultCount * (++_currentPage);
-            await FetchOrdersAsync();
+            await SetBusyAsync(FetchOrdersAsync);
         }
 
         public async Task RefreshOrdersAsync()

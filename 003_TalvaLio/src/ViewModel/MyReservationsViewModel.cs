@@ -132,7 +132,7 @@ namespace TalvaLio.ViewModel
 
             // With five per page, the second extra load skips 10.
             _input.SkipCount = _input.MaxResultCount * (++_currentPage);
-            await FetchReservationsAsync();
+            await SetBusyAsync(FetchReservationsAsync);
         }
 
         public async Task RefreshReservationsAsync()

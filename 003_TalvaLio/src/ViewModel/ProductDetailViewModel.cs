@@ -286,7 +286,7 @@ namespace TalvaLio.ViewModel
 
             // Five reviews per page: the second extra load skips 10.
             _input.SkipCount = _input.MaxResultCount * (++_currentPage);
-            await FetchProductReviewsAsync();
+            await SetBusyAsync(FetchProductReviewsAsync);
         }
 
         public async Task RefreshProductReviewsAsync()
