@@ -22,6 +22,7 @@ namespace TalvaLio.ViewModel
         private int _totalUsersCount;
         private int _currentPage;
         private bool _isInitialized;
+        private int _fetchVersion;
 
         public BestSellerViewModel(IPOSManagementAppService pOSManagementAppService)
         {
@@ -73,6 +74,7 @@ namespace TalvaLio.ViewModel
         /// </summary>
         public async Task RefreshProductsAsync()
         {
+            _fetchVersion++;
             Products.Clear();
             _input.SkipCount = 0;
             _currentPage = 0;
@@ -105,6 +107,7 @@ namespace TalvaLio.ViewModel
         }
         private async Task FetchProductsAsync()
         {
+            var version = _fetchVersion;
             await WebRequestExecuter.Execute(
 
             //get all POS product
@@ -114,6 +117,11 @@ namespace TalvaLio.ViewModel
            (result) =>
             {
 
+
+                if (version != _fetchVersion)
+                {
+                    return Task.CompletedTask;
+                }
 
                 foreach (var item in result.Items)
                 {

@@ -24,6 +24,7 @@ namespace TalvaLio.ViewModel
         };
         private int _totalCount;
         private int _currentPage;
+        private int _fetchVersion;
         private List<GetPOSCategoryForViewDto> _posCategories;
         private POSCategory _posCategory;
 
@@ -98,6 +99,7 @@ namespace TalvaLio.ViewModel
 
         private async Task RefreshProductsAsync()
         {
+            _fetchVersion++;
             Products.Clear();
             _input.SkipCount = 0;
             _currentPage = 0;
@@ -106,9 +108,15 @@ namespace TalvaLio.ViewModel
 
         private async Task FetchProductsAsync()
         {
+            var version = _fetchVersion;
             await WebRequestExecuter.Execute(async () => await _pOSManagementAppService.GetAllPOSProductsWithPictureId(_input),
                 result =>
                 {
+                    if (version != _fetchVersion)
+                    {
+                        return Task.CompletedTask;
+                    }
+
                     Products.AddRange(result.Items.Select(p => new PosProduct(p)));
                     _totalCount = result.TotalCount;
                     return Task.CompletedTask;
