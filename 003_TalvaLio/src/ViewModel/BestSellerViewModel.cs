@@ -165,7 +165,7 @@ namespace TalvaLio.ViewModel
             }
 
             //request more data
-            _input.SkipCount = 5 * (++_currentPage);
+            _input.SkipCount = _input.MaxResultCount * (++_currentPage);
 
             await SetBusyAsync(FetchProductsAsync);
         }
