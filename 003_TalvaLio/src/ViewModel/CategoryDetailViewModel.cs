@@ -19,7 +19,7 @@ namespace TalvaLio.ViewModel
         private readonly IPOSManagementAppService _pOSManagementAppService;
         private readonly GetAllPOSProductsInput _input;
         private int _productCategoryId;
-        private int _totalUsersCount;
+        private int _totalCount;
         private int _currentPage;
         private bool _isInitialized;
         private int _fetchVersion;
@@ -121,7 +121,7 @@ namespace TalvaLio.ViewModel
                    Products.Add(new PosProduct(item));
                }
 
-               _totalUsersCount = result.TotalCount;
+               _totalCount = result.TotalCount;
 
                return Task.CompletedTask;
 
@@ -147,7 +147,7 @@ namespace TalvaLio.ViewModel
             }
 
             //Check whether all products are loaded
-            if (Products.Count >= _totalUsersCount)
+            if (Products.Count >= _totalCount)
             {
                 //not more need to load
                 return;

@@ -34,7 +34,7 @@ namespace TalvaLio.ViewModel
             Filter = ""
         };
 
-        private int _totalUsersCount;
+        private int _totalCount;
         private int _currentPage;
         private ObservableCollection<WishlistProduct> _wishlistProducts;
 
@@ -117,7 +117,7 @@ namespace TalvaLio.ViewModel
 
             // Count against TotalCount stops paging once everything is loaded, including when the
             // list is empty and the total is zero.
-            if (WishlistProducts.Count >= _totalUsersCount)
+            if (WishlistProducts.Count >= _totalCount)
             {
                 return;
             }
@@ -150,7 +150,7 @@ namespace TalvaLio.ViewModel
                     SetWishlistProducts(result.Items.ToList());
                     // Stored after the items are added, so the paging check compares the new count
                     // against the latest total.
-                    _totalUsersCount = result.TotalCount;
+                    _totalCount = result.TotalCount;
                 });
         }
     }

@@ -31,7 +31,7 @@ namespace TalvaLio.ViewModel
             Filter = ""
         };
 
-        private int _totalUsersCount;
+        private int _totalCount;
         private int _currentPage;
         private ObservableCollection<OrderProduct> _orderProducts;
 
@@ -83,7 +83,7 @@ namespace TalvaLio.ViewModel
                 return;
             }
 
-            if (OrderProducts.Count >= _totalUsersCount)
+            if (OrderProducts.Count >= _totalCount)
             {
                 return;
             }
@@ -115,7 +115,7 @@ namespace TalvaLio.ViewModel
                     // Items are appended, not replaced, so earlier pages stay visible while
                     // scrolling.
                     SetOrderProducts(result.Items.ToList());
-                    _totalUsersCount = result.TotalCount;
+                    _totalCount = result.TotalCount;
                 });
         }
     }

@@ -27,7 +27,7 @@ namespace TalvaLio.ViewModel
             Filter = ""
         };
 
-        private int _totalUsersCount;
+        private int _totalCount;
         private int _currentPage;
         private ObservableCollection<GetPosReservationForViewDto> _reservations;
 
@@ -125,7 +125,7 @@ namespace TalvaLio.ViewModel
                 return;
             }
 
-            if (Reservations.Count >= _totalUsersCount)
+            if (Reservations.Count >= _totalCount)
             {
                 return;
             }
@@ -155,7 +155,7 @@ namespace TalvaLio.ViewModel
                 async (result) =>
                 {
                     SetReservations(result.Items.ToList());
-                    _totalUsersCount = result.TotalCount;
+                    _totalCount = result.TotalCount;
                 });
         }
 

@@ -28,7 +28,7 @@ namespace TalvaLio.ViewModel
             Filter = ""
         };
 
-        private int _totalUsersCount;
+        private int _totalCount;
         private int _currentPage;
         private int _posProductId;
 
@@ -279,7 +279,7 @@ namespace TalvaLio.ViewModel
                 return;
             }
 
-            if (Comments.Count >= _totalUsersCount)
+            if (Comments.Count >= _totalCount)
             {
                 return;
             }
@@ -311,7 +311,7 @@ namespace TalvaLio.ViewModel
                 async (result) =>
                 {
                     GetCommentModels(result.Items.ToList());
-                    _totalUsersCount = result.TotalCount;
+                    _totalCount = result.TotalCount;
                 });
         }
     }
