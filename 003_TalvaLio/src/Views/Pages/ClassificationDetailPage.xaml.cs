@@ -80,7 +80,7 @@ namespace TalvaLio.Views.Pages
         /// Raised per visible grid item; the view model decides from the item whether another page
         /// must load.
         /// </summary>
-        async void MostNews_FlowItemAppearing(System.Object sender, ItemVisibilityEventArgs e)
+        async void ProductList_FlowItemAppearing(System.Object sender, ItemVisibilityEventArgs e)
         {
             await (this.BindingContext as ClassificationDetailViewModel).LoadMoreProductsIfNeedsAsync(e.Item as PosProduct);
         }

@@ -69,7 +69,7 @@ namespace TalvaLio.Views.Pages
         {
             await (BindingContext as MyCommentsViewModel).RefreshReviewsAsync();
             // Stops the pull-to-refresh spinner only after the reload has finished.
-            BestSeller.IsRefreshing = false;
+            ReviewList.IsRefreshing = false;
         }
     }
 }

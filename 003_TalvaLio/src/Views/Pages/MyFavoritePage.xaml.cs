@@ -61,7 +61,7 @@ namespace TalvaLio.Views.Pages
 
             // The list sets IsRefreshing itself when the user pulls, so the spinner keeps going
             // until it is cleared here, after the reload has finished.
-            BestSeller.IsRefreshing = false;
+            FavoriteList.IsRefreshing = false;
         }
     }
 }

@@ -59,7 +59,7 @@ namespace TalvaLio.Views.Pages
         {
             await (BindingContext as ViewModel.MyOrderViewModel).RefreshOrdersAsync();
             // The list keeps its refresh spinner until this is cleared after reloading.
-            BestSeller.IsRefreshing = false;
+            OrderList.IsRefreshing = false;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace TalvaLio.Views.Pages
 {
     public partial class MyReservationsPage : BasePage, IXamarinView, ITransientDependency
     {
-        private FlowListView BestSeller;
+        private FlowListView ReservationList;
 
         public MyReservationsPage()
         {
@@ -37,7 +37,7 @@ namespace TalvaLio.Views.Pages
             await (BindingContext as MyReservationsViewModel).RefreshReservationsAsync();
             // Pull-to-refresh keeps the spinner showing until it is cleared, so reset it only
             // after the reload has finished.
-            BestSeller.IsRefreshing = false;
+            ReservationList.IsRefreshing = false;
 
         }
 
@@ -68,7 +68,7 @@ namespace TalvaLio.Views.Pages
             headerLayout.Children.Add(navigationBar);
             contentLayout.Children.Add(headerLayout);
 
-            BestSeller = new FlowListView
+            ReservationList = new FlowListView
             {
                 HasUnevenRows = true,
                 IsPullToRefreshEnabled = true,
@@ -76,23 +76,23 @@ namespace TalvaLio.Views.Pages
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 VerticalScrollBarVisibility = ScrollBarVisibility.Never
             };
-            BestSeller.SetBinding(FlowListView.FlowItemsSourceProperty, "Reservations");
-            BestSeller.FlowItemAppearing += FlowItemAppearing;
-            BestSeller.SetBinding(ListView.SelectedItemProperty, "SelectedReservation", BindingMode.TwoWay);
-            BestSeller.SetDynamicResource(BackgroundColorProperty, "BackgroundColor");
-            BestSeller.SetValue(FlowListView.FlowColumnCountProperty, (int?)1);
-            BestSeller.SetValue(FlowListView.FlowColumnExpandProperty, FlowColumnExpand.None);
-            BestSeller.Refreshing += Refreshing;
+            ReservationList.SetBinding(FlowListView.FlowItemsSourceProperty, "Reservations");
+            ReservationList.FlowItemAppearing += FlowItemAppearing;
+            ReservationList.SetBinding(ListView.SelectedItemProperty, "SelectedReservation", BindingMode.TwoWay);
+            ReservationList.SetDynamicResource(BackgroundColorProperty, "BackgroundColor");
+            ReservationList.SetValue(FlowListView.FlowColumnCountProperty, (int?)1);
+            ReservationList.SetValue(FlowListView.FlowColumnExpandProperty, FlowColumnExpand.None);
+            ReservationList.Refreshing += Refreshing;
 
             var templateLoader = new ReservationTemplate
             {
                 root = this
             };
             var itemTemplate = new DataTemplate(templateLoader.LoadDataTemplate);
-            templateLoader.parentValues = new object[] { itemTemplate, BestSeller, contentLayout, scrollView, this };
-            BestSeller.SetValue(FlowListView.FlowColumnTemplateProperty, itemTemplate);
+            templateLoader.parentValues = new object[] { itemTemplate, ReservationList, contentLayout, scrollView, this };
+            ReservationList.SetValue(FlowListView.FlowColumnTemplateProperty, itemTemplate);
 
-            contentLayout.Children.Add(BestSeller);
+            contentLayout.Children.Add(ReservationList);
             scrollView.Content = contentLayout;
             Content = scrollView;
         }

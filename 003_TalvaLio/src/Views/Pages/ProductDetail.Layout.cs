@@ -12,7 +12,7 @@ namespace TalvaLio.Views.Pages
     public partial class ProductDetail : BasePage, Abp.Dependency.ITransientDependency, IXamarinView
     {
         private StackLayout NavbarStack;
-        private FlowListView BestSeller;
+        private FlowListView ReviewList;
 
         /// <summary>
         /// Builds the page: pictures, name, brand, price, stars, quantity, add to basket, and the
@@ -61,18 +61,18 @@ namespace TalvaLio.Views.Pages
             writeReview.SetBinding(IsVisibleProperty, "AddReviewEnable");
             writeReview.Clicked += CommentsPageClick;
 
-            BestSeller = new FlowListView { FlowColumnCount = 1, HasUnevenRows = true, IsPullToRefreshEnabled = true };
-            BestSeller.SetBinding(FlowListView.FlowItemsSourceProperty, "Comments");
-            BestSeller.FlowColumnTemplate = new DataTemplate(CreateCommentItemView);
-            BestSeller.FlowItemAppearing += FlowItemAppearing;
-            BestSeller.Refreshing += Refreshing;
+            ReviewList = new FlowListView { FlowColumnCount = 1, HasUnevenRows = true, IsPullToRefreshEnabled = true };
+            ReviewList.SetBinding(FlowListView.FlowItemsSourceProperty, "Comments");
+            ReviewList.FlowColumnTemplate = new DataTemplate(CreateCommentItemView);
+            ReviewList.FlowItemAppearing += FlowItemAppearing;
+            ReviewList.Refreshing += Refreshing;
 
             var mainScroll = new ScrollView
             {
                 Content = new StackLayout
                 {
                     Margin = new Thickness(10),
-                    Children = { navigationBar, pictures, name, brand, price, stars, description, quantityRow, addToBasket, writeReview, BestSeller }
+                    Children = { navigationBar, pictures, name, brand, price, stars, description, quantityRow, addToBasket, writeReview, ReviewList }
                 }
             };
             mainScroll.Scrolled += MainScroll_Scrolled;

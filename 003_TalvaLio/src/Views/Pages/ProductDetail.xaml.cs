@@ -100,13 +100,13 @@ namespace TalvaLio.Views.Pages
         {
             await (BindingContext as ProductDetailViewModel).RefreshProductReviewsAsync();
             // The spinner is cleared only after the reload ends.
-            BestSeller.IsRefreshing = false;
+            ReviewList.IsRefreshing = false;
         }
         async void BasePage_Appearing(object sender, System.EventArgs e)
         {
             // Reviews reload each time the page appears.
             await (BindingContext as ProductDetailViewModel).RefreshProductReviewsAsync();
-            BestSeller.IsRefreshing = false;
+            ReviewList.IsRefreshing = false;
         }
     }
 }
