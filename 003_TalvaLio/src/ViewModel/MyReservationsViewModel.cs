@@ -31,10 +31,7 @@ namespace TalvaLio.ViewModel
         private int _currentPage;
         private ObservableCollection<GetPosReservationForViewDto> _reservations;
 
-        /// <summary>
-        /// The command cancels the reservation passed as its parameter, despite its name.
-        /// </summary>
-        public ICommand OpenReservationCommand => HttpRequestCommand.CreateObject<PosReservationDto>(x => OnCancelReservation(x));
+        public ICommand CancelReservationCommand => HttpRequestCommand.CreateObject<PosReservationDto>(x => OnCancelReservation(x));
 
         public MyReservationsViewModel(IPOSManagementAppService pOSManagementAppService,
             IApplicationContext applicationContext)
@@ -113,7 +110,7 @@ namespace TalvaLio.ViewModel
         /// Same paging rule as the other lists: next page only when idle, at the last item, and
         /// below the server total.
         /// </summary>
-        public async Task LoadMoreOrdersIfNeedsAsync(GetPosReservationForViewDto shownItem)
+        public async Task LoadMoreReservationsIfNeedsAsync(GetPosReservationForViewDto shownItem)
         {
             if (IsBusy)
             {
@@ -163,7 +160,7 @@ namespace TalvaLio.ViewModel
         /// Cancels the currently selected reservation and reloads; it does nothing when nothing is
         /// selected.
         /// </summary>
-        public async Task OnOpenReservation()
+        public async Task OnCancelSelectedReservation()
         {
             if (SelectedReservation != null)
             {

@@ -132,7 +132,7 @@ namespace TalvaLio.Views.Pages
                 // so taps reach the page-level view model while the parameter below still comes
                 // from the item.
                 cancelTap.SetBinding(TapGestureRecognizer.CommandProperty,
-                    new Binding("BindingContext.OpenReservationCommand", source: ReservationList));
+                    new Binding("BindingContext.CancelReservationCommand", source: ReservationList));
                 // The whole PosReservation object is handed to the command, not just its display
                 // text.
                 cancelTap.SetBinding(TapGestureRecognizer.CommandParameterProperty, "PosReservation");

@@ -27,7 +27,7 @@ namespace TalvaLio.Views.Pages
 
             // Each appearing item goes to the view model so it can decide whether to load more;
             // the as cast passes null for any other item type.
-            await ((MyReservationsViewModel)BindingContext).LoadMoreOrdersIfNeedsAsync(e.Item as GetPosReservationForViewDto);
+            await ((MyReservationsViewModel)BindingContext).LoadMoreReservationsIfNeedsAsync(e.Item as GetPosReservationForViewDto);
 
         }
 
