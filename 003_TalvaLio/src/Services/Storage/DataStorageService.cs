@@ -98,8 +98,7 @@ namespace TalvaLio.Services.Storage
         }
         public string RetrieveAddress()
         {
-            var address= _dataStorageManager.Retrieve<string>("CurrentSession.Address", null);
-            return address;
+            return _dataStorageManager.Retrieve<string>("CurrentSession.Address", null);
         }
 
         public async Task StoreTenantInfoAsync(TenantInformation tenantInfo)
@@ -154,8 +153,7 @@ namespace TalvaLio.Services.Storage
             {
                 try
                 {
-                    var parsedGuid = Guid.Parse(userGuid);
-                    return parsedGuid;
+                    return Guid.Parse(userGuid);
                 }
                 catch
                 {

@@ -43,7 +43,7 @@ namespace TalvaLio.Views.Pages
 
             // Each star image's BindingContext is its StartList item from the Stars repeater; taps
             // on anything else are ignored.
-            if (((sender as Image).BindingContext as StartList) is StartList image)
+            if ((sender as Image).BindingContext is StartList image)
                 (this.BindingContext as CommentsViewModel).SetRating(image.Rating);
         }
 

@@ -80,7 +80,7 @@ namespace TalvaLio.Views.Pages
             ReservationList.FlowItemAppearing += FlowItemAppearing;
             ReservationList.SetBinding(ListView.SelectedItemProperty, "SelectedReservation", BindingMode.TwoWay);
             ReservationList.SetDynamicResource(BackgroundColorProperty, "BackgroundColor");
-            ReservationList.SetValue(FlowListView.FlowColumnCountProperty, (int?)1);
+            ReservationList.SetValue(FlowListView.FlowColumnCountProperty, 1);
             ReservationList.SetValue(FlowListView.FlowColumnExpandProperty, FlowColumnExpand.None);
             ReservationList.Refreshing += Refreshing;
 

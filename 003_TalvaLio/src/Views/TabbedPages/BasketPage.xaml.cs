@@ -74,16 +74,14 @@ namespace TalvaLio.Views.TabbedPages
             if (!(sender is Image image))
                 return;
             
-            var bindingContext = image.BindingContext;
-            
             // The delete icon shares its row's CartProduct, which names the item to remove.
-            if (!(bindingContext is CartProduct retVal))
+            if (!(image.BindingContext is CartProduct cartProduct))
                 return;
 
             BasketViewModel viewModel = (this.BindingContext as BasketViewModel);
-            await viewModel.DeleteCartItem(retVal);
+            await viewModel.DeleteCartItem(cartProduct);
 
-            await this.DisplayAlert(AppResources.Success, retVal.POSProductName + " " + AppResources.RemovedFromBasket, AppResources.Okay);
+            await this.DisplayAlert(AppResources.Success, cartProduct.POSProductName + " " + AppResources.RemovedFromBasket, AppResources.Okay);
             // Reload only after the alert is dismissed, so the removed item stays listed until the
             // user has read the message.
             await viewModel.GetCart();

@@ -22,7 +22,6 @@ namespace TalvaLio.Views.TabbedPages
 		public HomePage()
 		{
 			InitializeComponent();
-			_ = base.BindingContext;
 		}
         private async void ProductDetailClick(object sender, EventArgs e)
         {
