@@ -38,10 +38,10 @@ namespace TalvaLio.Views.Pages
             {
                 return;
             }
-            var comments = parent.BindingContext as PosProductReview;
-            if (comments == null)
+            var review = parent.BindingContext as PosProductReview;
+            if (review == null)
                 return;
-            await Navigation.PushAsync(new CommentsPage(comments));
+            await Navigation.PushAsync(new CommentsPage(review));
         }
 
         private async void ClickItem(object sender, EventArgs e)
@@ -51,10 +51,10 @@ namespace TalvaLio.Views.Pages
             if (view == null)
                 return;
             // The label inherits the row's review as its BindingContext.
-            var parent = view.BindingContext as PosProductReview;
-            if (parent == null)
+            var review = view.BindingContext as PosProductReview;
+            if (review == null)
                 return;
-            await Navigation.PushAsync(new ProductDetail(parent));
+            await Navigation.PushAsync(new ProductDetail(review));
         }
 
 

@@ -70,10 +70,10 @@ namespace TalvaLio.Views.Pages
 
         void MainScroll_Scrolled(System.Object sender, Xamarin.Forms.ScrolledEventArgs e)
         {
-            var rowHeight = System.Math.Round(Xamarin.Forms.Application.Current.MainPage.Height);
+            var pageHeight = System.Math.Round(Xamarin.Forms.Application.Current.MainPage.Height);
             // The navbar shows once scrolled past a third of the page height, e.g. a height of 900
             // shows it beyond 300.
-            if (System.Math.Round(e.ScrollY) > rowHeight / 3)
+            if (System.Math.Round(e.ScrollY) > pageHeight / 3)
                 NavbarStack.IsVisible = true;
             else
                 NavbarStack.IsVisible = false;
