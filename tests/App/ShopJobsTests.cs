@@ -18,7 +18,7 @@ using static Solution.Tests.App.ShopSteps;
 
 namespace Solution.Tests.App
 {
-    /// <summary>The shop jobs A1-A12 and A25 of JOBS.md, each run from the app's start on the text screen.</summary>
+    /// <summary>The shop jobs A1-A12 and A25 (README), each run from the app's start on the text screen.</summary>
     [Collection("App")]
     public class ShopJobsTests
     {
