@@ -21,6 +21,7 @@ namespace TalvaLio.ViewModel
             MaxResultCount = 10,
             SkipCount = 0
         };
+        private int _fetchVersion;
         private List<GetPosClassificationForViewDto> _posClassifications;
         private List<GetPosBannerForViewDto> _posBanners;
 
@@ -75,9 +76,15 @@ namespace TalvaLio.ViewModel
 
         private async Task FetchBestSaleProductsAsync()
         {
+            var version = ++_fetchVersion;
             await WebRequestExecuter.Execute(async () => await _pOSManagementAppService.GetBestSaleProductsWithPictureId(_input),
                 result =>
                 {
+                    if (version != _fetchVersion)
+                    {
+                        return Task.CompletedTask;
+                    }
+
                     BestSaleProducts.ReplaceRange(result.Items.Select(p => new PosProduct(p)));
                     return Task.CompletedTask;
                 });
