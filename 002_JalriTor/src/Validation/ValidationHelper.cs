@@ -16,8 +16,7 @@ namespace JalriTor.Validation
                 return false;
             }
 
-            var regex = new Regex(EmailRegex);
-            return regex.IsMatch(value);
+            return new Regex(EmailRegex).IsMatch(value);
         }
     }
 }

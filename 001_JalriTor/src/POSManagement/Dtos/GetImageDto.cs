@@ -19,8 +19,7 @@ namespace JalriTor.POSManagement.Dtos
                 }
 
                 // The prefix is always jpeg whatever the real format of the bytes.
-                var pathReturned = $"data:image/jpeg;base64,{Convert.ToBase64String(ImageBytes)}";
-                return pathReturned;
+                return $"data:image/jpeg;base64,{Convert.ToBase64String(ImageBytes)}";
             }
         }
     }

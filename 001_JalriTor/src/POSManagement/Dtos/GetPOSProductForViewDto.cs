@@ -32,8 +32,7 @@ namespace JalriTor.POSManagement.Dtos
                 }
 
                 // Always labelled jpeg.
-                var pathReturned = $"data:image/jpeg;base64,{Convert.ToBase64String(ImageBytes)}";
-                return pathReturned;
+                return $"data:image/jpeg;base64,{Convert.ToBase64String(ImageBytes)}";
             }
         }
         public Guid? PictureId { get; set; }

@@ -21,8 +21,7 @@ namespace JalriTor.POSManagement.Dtos
                 }
 
                 // Always labelled jpeg, e.g. bytes {1,2,3} give "data:image/jpeg;base64,AQID".
-                var pathReturned = $"data:image/jpeg;base64,{Convert.ToBase64String(ImageBytes)}";
-                return pathReturned;
+                return $"data:image/jpeg;base64,{Convert.ToBase64String(ImageBytes)}";
             }
         }
     }
