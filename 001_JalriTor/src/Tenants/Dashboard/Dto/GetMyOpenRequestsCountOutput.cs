@@ -15,7 +15,7 @@ namespace JalriTor.Tenants.Dashboard.Dto
                 // requests anywhere sees a full share.
                 if (TotalOpenCount == 0) return 100;
                 // Math.Round on decimal rounds half to even: 1 of 8 gives 12.5, shown as 12.
-                return Math.Round(((decimal)MyOpenRequestCount / (decimal)TotalOpenCount) * 100);
+                return Math.Round(((decimal)MyOpenRequestCount / TotalOpenCount) * 100);
             }
         }
 
