@@ -20,7 +20,7 @@ namespace JalriTor
             else if (escalationDurationType == EscalationDurationType.Days)
                 return TimeSpan.FromDays(duration);
             else
-                return new TimeSpan(0);
+                return TimeSpan.Zero;
         }
     }
 }

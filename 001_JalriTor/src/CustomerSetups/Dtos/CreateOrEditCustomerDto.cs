@@ -20,7 +20,7 @@ namespace JalriTor.CustomerSetups.Dtos
         /// The value must be exactly 12 characters, so 11 or 13 fail. Null passes because
         /// StringLength ignores null.
         /// </summary>
-        [StringLength(12,MinimumLength = 12)]
+        [StringLength(CustomerConsts.MaxMobileNumberLength,MinimumLength = CustomerConsts.MinMobileNumberLength)]
         public string MobileNumber { get; set; }
 
         public string Email { get; set; }

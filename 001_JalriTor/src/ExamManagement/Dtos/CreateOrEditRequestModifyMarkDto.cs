@@ -11,7 +11,7 @@ namespace JalriTor.ExamManagement.Dtos
 		/// over 500 characters.
 		/// </summary>
 		[Required]
-		[StringLength(500, MinimumLength = 1)]
+		[StringLength(RequestModifyMarkConsts.MaxNameLength, MinimumLength = RequestModifyMarkConsts.MinNameLength)]
 		public string Name { get; set; }
 		
 		/// <summary>
@@ -24,7 +24,7 @@ namespace JalriTor.ExamManagement.Dtos
 		public bool DeleteMarks { get; set; }
 		
 		[Required]
-		[StringLength(500, MinimumLength = 1)]
+		[StringLength(RequestModifyMarkConsts.MaxReasonLength, MinimumLength = RequestModifyMarkConsts.MinReasonLength)]
 		public string Reason { get; set; }
 		
 		 		public int? StaffId { get; set; }

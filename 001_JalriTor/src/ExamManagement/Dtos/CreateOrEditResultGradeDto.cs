@@ -13,17 +13,17 @@ namespace JalriTor.ExamManagement.Dtos
 		/// <summary>
 		/// Range makes validation turn away a CGPA outside 0 to 4, bounds included.
 		/// </summary>
-		[Range(0d, 4d)]
+		[Range(ResultGradeConsts.MinCGPAValue, ResultGradeConsts.MaxCGPAValue)]
 		public double CGPA { get; set; }
 
 		/// <summary>
 		/// Each bound is checked alone; nothing here makes LowerPercentage come out below
 		/// UpperPercentage.
 		/// </summary>
-		[Range(0d, 100d)]
+		[Range(ResultGradeConsts.MinLowerPercentageValue, ResultGradeConsts.MaxLowerPercentageValue)]
 		public double LowerPercentage { get; set; }
 
-		[Range(0d, 100d)]
+		[Range(ResultGradeConsts.MinUpperPercentageValue, ResultGradeConsts.MaxUpperPercentageValue)]
 		public double UpperPercentage { get; set; }
 
 		 }

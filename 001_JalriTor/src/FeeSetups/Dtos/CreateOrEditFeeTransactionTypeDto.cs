@@ -13,7 +13,7 @@ namespace JalriTor.FeeSetups.Dtos
         /// 1 to 50 characters, checked by data annotations.
         /// </summary>
         [Required]
-        [StringLength(50, MinimumLength = 1)]
+        [StringLength(FeeTransactionTypeConsts.MaxNameLength, MinimumLength = FeeTransactionTypeConsts.MinNameLength)]
         public string Name { get; set; }
 
 

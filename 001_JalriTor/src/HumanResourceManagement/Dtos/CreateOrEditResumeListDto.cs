@@ -12,13 +12,13 @@ namespace JalriTor.HumanResourceManagement.Dtos
         /// Required and 1 to 250 characters, checked by data annotations.
         /// </summary>
         [Required]
-        [StringLength(250, MinimumLength = 1)]
+        [StringLength(ResumeListConsts.MaxNameLength, MinimumLength = ResumeListConsts.MinNameLength)]
         public string Name { get; set; }
 
         /// <summary>
         /// Optional, but when it is given it must be 1 to 15 characters.
         /// </summary>
-        [StringLength(15, MinimumLength = 1)]
+        [StringLength(ResumeListConsts.MaxContactNumberLength, MinimumLength = ResumeListConsts.MinContactNumberLength)]
         public string ContactNumber { get; set; }
 
         public string Qualification { get; set; }

@@ -10,7 +10,7 @@ namespace JalriTor.InventorySetups.Dtos
     {
 
 		[Required]
-		[StringLength(100, MinimumLength = 1)]
+		[StringLength(ProductCategoryConsts.MaxNameLength, MinimumLength = ProductCategoryConsts.MinNameLength)]
 		public string Name { get; set; }
 
 		public RemovalStrategy ForceRemovalStrategy { get; set; }

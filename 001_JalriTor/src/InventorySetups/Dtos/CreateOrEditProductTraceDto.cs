@@ -14,7 +14,7 @@ namespace JalriTor.InventorySetups.Dtos
 		
 
 		[Required]
-		[StringLength(500, MinimumLength = 1)]
+		[StringLength(ProductTraceConsts.MaxDescriptionLength, MinimumLength = ProductTraceConsts.MinDescriptionLength)]
 		public string Description { get; set; }
 		
 

@@ -10,11 +10,11 @@ namespace JalriTor.InventorySetups.Dtos
     {
 
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(ProductVariantValueConsts.MaxAttributeLength, MinimumLength = ProductVariantValueConsts.MinAttributeLength)]
         public string Attribute { get; set; }
 
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(ProductVariantValueConsts.MaxValueLength, MinimumLength = ProductVariantValueConsts.MinValueLength)]
         public string Value { get; set; }
 
         public string Color { get; set; }

@@ -13,7 +13,7 @@ namespace JalriTor.LessonManagement.Dtos
     public class CreateOrEditCommonLessonAssignmentDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(CommonLessonAssignmentConsts.MaxNameLength, MinimumLength = CommonLessonAssignmentConsts.MinNameLength)]
         public string Name { get; set; }
         
         public int DisplayOrder { get; set; }

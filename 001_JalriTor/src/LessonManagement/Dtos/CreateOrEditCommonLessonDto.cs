@@ -13,7 +13,7 @@ namespace JalriTor.LessonManagement.Dtos
     public class CreateOrEditCommonLessonDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(CommonLessonConsts.MaxNameLength, MinimumLength = CommonLessonConsts.MinNameLength)]
         public string Name { get; set; }
 
         public int DisplayOrder { get; set; }

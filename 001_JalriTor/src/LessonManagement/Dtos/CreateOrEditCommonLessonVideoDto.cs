@@ -13,7 +13,7 @@ namespace JalriTor.LessonManagement.Dtos
     public class CreateOrEditCommonLessonVideoDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(CommonLessonVideoConsts.MaxNameLength, MinimumLength = CommonLessonVideoConsts.MinNameLength)]
         public string Name { get; set; }
         
         public int DisplayOrder { get; set; }

@@ -14,7 +14,7 @@ namespace JalriTor.LessonManagement.Dtos
     {
 
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(CommonSubjectAnnouncementConsts.MaxTitleLength, MinimumLength = CommonSubjectAnnouncementConsts.MinTitleLength)]
         public string Title { get; set; }
         
         public int DisplayOrder { get; set; }

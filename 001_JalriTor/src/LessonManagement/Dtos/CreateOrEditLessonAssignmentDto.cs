@@ -11,7 +11,7 @@ namespace JalriTor.LessonManagement.Dtos
     public class CreateOrEditLessonAssignmentDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(LessonAssignmentConsts.MaxNameLength, MinimumLength = LessonAssignmentConsts.MinNameLength)]
         public string Name { get; set; }
 
         public bool IsPublished { get; set; }

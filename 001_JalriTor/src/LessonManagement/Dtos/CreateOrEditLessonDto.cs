@@ -10,7 +10,7 @@ namespace JalriTor.LessonManagement.Dtos
     public class CreateOrEditLessonDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(LessonConsts.MaxNameLength, MinimumLength = LessonConsts.MinNameLength)]
         public string Name { get; set; }
         public bool IsPublished { get; set; }
         public int DisplayOrder { get; set; }

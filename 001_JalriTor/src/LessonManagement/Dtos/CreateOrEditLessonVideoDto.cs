@@ -11,7 +11,7 @@ namespace JalriTor.LessonManagement.Dtos
     public class CreateOrEditLessonVideoDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(LessonVideoConsts.MaxNameLength, MinimumLength = LessonVideoConsts.MinNameLength)]
         public string Name { get; set; }
         public bool IsPublished { get; set; }
         public int DisplayOrder { get; set; }

@@ -11,7 +11,7 @@ namespace JalriTor.LessonManagement.Dtos
     public class CreateOrEditStudentLessonAssignmentDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(StudentLessonAssignmentConsts.MaxNameLength, MinimumLength = StudentLessonAssignmentConsts.MinNameLength)]
         public string Name { get; set; }
 
         public DateTime SubmissionDate { get; set; }

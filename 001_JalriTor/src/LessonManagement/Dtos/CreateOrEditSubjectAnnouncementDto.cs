@@ -11,7 +11,7 @@ namespace JalriTor.LessonManagement.Dtos
     public class CreateOrEditSubjectAnnouncementDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(1000, MinimumLength = 1)]
+        [StringLength(SubjectAnnouncementConsts.MaxTitleLength, MinimumLength = SubjectAnnouncementConsts.MinTitleLength)]
         public string Title { get; set; }
         public bool IsPublished { get; set; }
         public int DisplayOrder { get; set; }

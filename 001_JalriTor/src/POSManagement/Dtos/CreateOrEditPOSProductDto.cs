@@ -14,11 +14,11 @@ namespace JalriTor.POSManagement.Dtos
     {
 
 		[Required]
-		[StringLength(250, MinimumLength = 1)]
+		[StringLength(POSProductConsts.MaxNameLength, MinimumLength = POSProductConsts.MinNameLength)]
 		public string Name { get; set; }
 
 
-		[StringLength(50, MinimumLength = 1)]
+		[StringLength(POSProductConsts.MaxCodeLength, MinimumLength = POSProductConsts.MinCodeLength)]
 		public string Code { get; set; }
 
 		public int DisplayOrder { get; set; }

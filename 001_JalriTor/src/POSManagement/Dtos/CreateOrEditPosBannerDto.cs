@@ -12,7 +12,7 @@ namespace JalriTor.POSManagement.Dtos
     {
 
 		[Required]
-		[StringLength(50, MinimumLength = 1)]
+		[StringLength(PosBannerConsts.MaxNameLength, MinimumLength = PosBannerConsts.MinNameLength)]
 		public string Name { get; set; }
 
 		public bool IsActive { get; set; }

@@ -11,7 +11,7 @@ namespace JalriTor.POSManagement.Dtos
     {
 
 		[Required]
-		[StringLength(250, MinimumLength = 1)]
+		[StringLength(PosBrandConsts.MaxNameLength, MinimumLength = PosBrandConsts.MinNameLength)]
 		public string Name { get; set; }
 
 
@@ -19,7 +19,7 @@ namespace JalriTor.POSManagement.Dtos
 		/// StringLength passes null, so an absent Code is accepted while an empty one fails
 		/// MinimumLength.
 		/// </summary>
-		[StringLength(50, MinimumLength = 1)]
+		[StringLength(PosBrandConsts.MaxCodeLength, MinimumLength = PosBrandConsts.MinCodeLength)]
 		public string Code { get; set; }
 
 		public bool IsActive { get; set; }

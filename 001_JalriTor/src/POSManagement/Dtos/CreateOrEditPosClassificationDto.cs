@@ -11,11 +11,11 @@ namespace JalriTor.POSManagement.Dtos
     {
 
 		[Required]
-		[StringLength(250, MinimumLength = 1)]
+		[StringLength(PosClassificationConsts.MaxNameLength, MinimumLength = PosClassificationConsts.MinNameLength)]
 		public string Name { get; set; }
 
 
-		[StringLength(50, MinimumLength = 1)]
+		[StringLength(PosClassificationConsts.MaxCodeLength, MinimumLength = PosClassificationConsts.MinCodeLength)]
 		public string Code { get; set; }
 
 		public bool IsActive { get; set; }

@@ -44,7 +44,7 @@ namespace JalriTor.ProjectManagement.Dtos
 		/// <summary>
 		/// Validation rejects values outside 0 to 100 inclusive, so 12.5 passes and 100.01 fails.
 		/// </summary>
-		[Range(0d, 100d)]
+		[Range(ProjectConsts.MinSaleTaxWithheldPercentageValue, ProjectConsts.MaxSaleTaxWithheldPercentageValue)]
 		public decimal SaleTaxWithheldPercentage { get; set; }
 		
 		/// <summary>

@@ -9,7 +9,7 @@ namespace JalriTor.QuestionPaperManagement.Dtos
         /// Name must be 1 to 500 characters, and whitespace-only names fail Required.
         /// </summary>
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(ChapterConsts.MaxNameLength, MinimumLength = ChapterConsts.MinNameLength)]
         public string Name { get; set; }
 
         public int? GradeSubjectId { get; set; }

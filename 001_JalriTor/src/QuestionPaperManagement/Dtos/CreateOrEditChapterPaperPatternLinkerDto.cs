@@ -8,7 +8,7 @@ namespace JalriTor.QuestionPaperManagement.Dtos
         /// <summary>
         /// There is no Required, so null passes; only lengths over 200 fail.
         /// </summary>
-        [StringLength(200, MinimumLength = 0)]
+        [StringLength(ChapterPaperPatternLinkerConsts.MaxNameLength, MinimumLength = ChapterPaperPatternLinkerConsts.MinNameLength)]
         public string Name { get; set; }
 
         public int? PaperPatternId { get; set; }

@@ -15,7 +15,7 @@ namespace JalriTor.QuestionPaperManagement.Dtos
         /// <summary>
         /// There is no Required, so null and empty pass; only lengths over 500 fail.
         /// </summary>
-        [StringLength(500, MinimumLength = 0)]
+        [StringLength(ChapterPaperPatternQuestionTypeLinkerConsts.MaxNameLength, MinimumLength = ChapterPaperPatternQuestionTypeLinkerConsts.MinNameLength)]
         public string Name { get; set; }
 
         public int? QuestionTypeId { get; set; }

@@ -9,7 +9,7 @@ namespace JalriTor.QuestionPaperManagement.Dtos
         /// Name needs 1 to 100 characters and cannot be whitespace-only.
         /// </summary>
         [Required]
-        [StringLength(100, MinimumLength = 1)]
+        [StringLength(DifficultyLevelConsts.MaxNameLength, MinimumLength = DifficultyLevelConsts.MinNameLength)]
         public string Name { get; set; }
         
     }

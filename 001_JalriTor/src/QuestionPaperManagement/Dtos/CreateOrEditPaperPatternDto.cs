@@ -9,7 +9,7 @@ namespace JalriTor.QuestionPaperManagement.Dtos
         /// Name needs 1 to 200 characters; whitespace-only names fail Required.
         /// </summary>
         [Required]
-        [StringLength(200, MinimumLength = 1)]
+        [StringLength(PaperPatternConsts.MaxNameLength, MinimumLength = PaperPatternConsts.MinNameLength)]
         public string Name { get; set; }
 
         public int? GradeSubjectId { get; set; }

@@ -6,13 +6,13 @@ namespace JalriTor.QuestionPaperManagement.Dtos
     public class CreateOrEditPriorityLevelDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(100, MinimumLength = 1)]
+        [StringLength(PriorityLevelConsts.MaxNameLength, MinimumLength = PriorityLevelConsts.MinNameLength)]
         public string Name { get; set; }
 
         /// <summary>
         /// The range is inclusive: 1 and 100 pass, while 0 and 101 fail validation.
         /// </summary>
-        [Range(1d, 100d)]
+        [Range(PriorityLevelConsts.MinNumberValue, PriorityLevelConsts.MaxNumberValue)]
         public int Number { get; set; }
         
     }

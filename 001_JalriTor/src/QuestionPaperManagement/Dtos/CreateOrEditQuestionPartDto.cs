@@ -9,7 +9,7 @@ namespace JalriTor.QuestionPaperManagement.Dtos
         /// Required already rejects empty names, so in effect the length is 1 to 100 characters.
         /// </summary>
         [Required]
-        [StringLength(100, MinimumLength = 0)]
+        [StringLength(QuestionPartConsts.MaxNameLength, MinimumLength = QuestionPartConsts.MinNameLength)]
         public string Name { get; set; }
         
     }

@@ -6,7 +6,7 @@ namespace JalriTor.QuestionPaperManagement.Dtos
     public class CreateOrEditQuestionTypeDto : EntityDto<int?>
     {
         [Required]
-        [StringLength(100, MinimumLength = 1)]
+        [StringLength(QuestionTypeConsts.MaxNameLength, MinimumLength = QuestionTypeConsts.MinNameLength)]
         public string Name { get; set; }
 
         /// <summary>

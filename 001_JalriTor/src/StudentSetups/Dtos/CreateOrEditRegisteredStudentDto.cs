@@ -14,29 +14,29 @@ namespace JalriTor.StudentSetups.Dtos
         /// 1 to 500 characters, the same limit as FatherName.
         /// </summary>
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(RegisteredStudentConsts.MaxFullNameLength, MinimumLength = RegisteredStudentConsts.MinFullNameLength)]
         public string FullName { get; set; }
 
         /// <summary>
         /// Limited to 50 characters, the same limit as FatherIdCardNumber.
         /// </summary>
         [Required]
-        [StringLength(50, MinimumLength = 1)]
+        [StringLength(RegisteredStudentConsts.MaxIdCardNumberLength, MinimumLength = RegisteredStudentConsts.MinIdCardNumberLength)]
         public string IdCardNumber { get; set; }
 
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(RegisteredStudentConsts.MaxFatherNameLength, MinimumLength = RegisteredStudentConsts.MinFatherNameLength)]
         public string FatherName { get; set; }
 
         [Required]
-        [StringLength(50, MinimumLength = 1)]
+        [StringLength(RegisteredStudentConsts.MaxFatherIdCardNumberLength, MinimumLength = RegisteredStudentConsts.MinFatherIdCardNumberLength)]
         public string FatherIdCardNumber { get; set; }
 
         /// <summary>
         /// Limited to 25 characters, the same limit as the two other phone fields.
         /// </summary>
         [Required]
-        [StringLength(25, MinimumLength = 1)]
+        [StringLength(RegisteredStudentConsts.MaxFatherMobileNumberLength, MinimumLength = RegisteredStudentConsts.MinFatherMobileNumberLength)]
         public string FatherMobileNumber { get; set; }
 
         [Required]
@@ -68,10 +68,10 @@ namespace JalriTor.StudentSetups.Dtos
         /// <summary>
         /// Optional, but if given it must be between 1 and 25 characters.
         /// </summary>
-        [StringLength(25, MinimumLength = 1)]
+        [StringLength(RegisteredStudentConsts.MaxPhoneNumberResidenceLength, MinimumLength = RegisteredStudentConsts.MinPhoneNumberResidenceLength)]
         public string PhoneNumberResidence { get; set; }
 
-        [StringLength(25, MinimumLength = 1)]
+        [StringLength(RegisteredStudentConsts.MaxPhoneNumberOfficeLength, MinimumLength = RegisteredStudentConsts.MinPhoneNumberOfficeLength)]
         public string PhoneNumberOffice { get; set; }
 
         /// <summary>

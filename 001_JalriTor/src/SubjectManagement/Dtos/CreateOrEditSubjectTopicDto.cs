@@ -13,7 +13,7 @@ namespace JalriTor.SubjectManagement.Dtos
         /// Must be between 1 and 500 characters.
         /// </summary>
         [Required]
-        [StringLength(500, MinimumLength = 1)]
+        [StringLength(SubjectTopicConsts.MaxNameLength, MinimumLength = SubjectTopicConsts.MinNameLength)]
         public string Name { get; set; }
 
         public string Content { get; set; }

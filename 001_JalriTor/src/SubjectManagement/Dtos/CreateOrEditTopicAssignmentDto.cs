@@ -10,7 +10,7 @@ namespace JalriTor.SubjectManagement.Dtos
         /// Must be between 1 and 1000 characters, twice the topic name limit.
         /// </summary>
         [Required]
-        [StringLength(1000, MinimumLength = 1)]
+        [StringLength(TopicAssignmentConsts.MaxNameLength, MinimumLength = TopicAssignmentConsts.MinNameLength)]
         public string Name { get; set; }
 
         public string Content { get; set; }

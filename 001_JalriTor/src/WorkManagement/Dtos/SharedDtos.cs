@@ -148,7 +148,7 @@ public class CreateOrEditRequestEventDocumentDto : EntityDto<int?>
     public Guid DocumentDownloadId { get; set; }
     
     [Required]
-    [StringLength(500, MinimumLength = 1)]
+    [StringLength(RequestEventDocumentConsts.MaxNameLength, MinimumLength = RequestEventDocumentConsts.MinNameLength)]
     public string Name { get; set; }
     
     
@@ -172,7 +172,7 @@ public class CreateOrEditRequestEventNotificationDto : EntityDto<int?>
 {
 
     [Required]
-    [StringLength(500, MinimumLength = 1)]
+    [StringLength(RequestEventNotificationConsts.MaxNameLength, MinimumLength = RequestEventNotificationConsts.MinNameLength)]
     public string Name { get; set; }
     
     
@@ -208,7 +208,7 @@ public class CreateOrEditRequestEventStationeryDto : EntityDto<int?>
 {
 
     [Required]
-    [StringLength(500, MinimumLength = 1)]
+    [StringLength(RequestEventStationeryConsts.MaxNameLength, MinimumLength = RequestEventStationeryConsts.MinNameLength)]
     public string Name { get; set; }
     
     
