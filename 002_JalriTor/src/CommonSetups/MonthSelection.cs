@@ -18,7 +18,7 @@ namespace JalriTor.CommonSetups
         /// </summary>
         public static List<MonthSelection> GetMonthList()
         {
-            var monthlst = new List<MonthSelection>();
+            var months = new List<MonthSelection>();
             // The loop stops at 12 on purpose, because MonthNames has a thirteenth entry that is
             // empty in standard calendars.
             for (var i = 0; i < 12; i++)
@@ -27,7 +27,7 @@ namespace JalriTor.CommonSetups
                 // language. The selected month comes from Abp Clock.Now, while Year comes from
                 // DateTime.UtcNow. For example, in March only the entry with Id 3 has IsSelected
                 // set.
-                monthlst.Add(new MonthSelection
+                months.Add(new MonthSelection
                 {
                     Id = i + 1,
                     Month = (System.Globalization.CultureInfo.CurrentUICulture).DateTimeFormat.MonthNames[i],
@@ -36,7 +36,7 @@ namespace JalriTor.CommonSetups
 
                 });
             }
-            return monthlst;
+            return months;
         }
     }
 }

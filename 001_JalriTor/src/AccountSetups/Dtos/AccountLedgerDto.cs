@@ -83,15 +83,15 @@ namespace JalriTor.AccountSetups.Dtos
                 {
                     // RunningNumber holds the serialized counters. With PaymentTypeRunningId 7,
                     // the same template gives "PV-42/7".
-                    var temp = CustomFieldHandling<RunningNumberCustomField>.DeserializeCustomField(RunningNumber);
-                    number = number.Replace("{RunningId}", temp.RunningId.ToString());
-                    number = number.Replace("{ProjectRunningId}", temp.ProjectRunningId.ToString());
-                    number = number.Replace("{ProjectPaymentTypeRunningId}", temp.ProjectPaymentTypeRunningId.ToString());
-                    number = number.Replace("{ProjectFiscalRunningId}", temp.ProjectFiscalRunningId.ToString());
-                    number = number.Replace("{ProjectPaymentTypeFiscalRunningId}", temp.ProjectPaymentTypeFiscalRunningId.ToString());
-                    number = number.Replace("{PaymentTypeRunningId}", temp.PaymentTypeRunningId.ToString());
-                    number = number.Replace("{PaymentTypeFiscalRunningId}", temp.PaymentTypeFiscalRunningId.ToString());
-                    number = number.Replace("{FiscalRunningId}", temp.FiscalRunningId.ToString());
+                    var runningNumberDetail = CustomFieldHandling<RunningNumberCustomField>.DeserializeCustomField(RunningNumber);
+                    number = number.Replace("{RunningId}", runningNumberDetail.RunningId.ToString());
+                    number = number.Replace("{ProjectRunningId}", runningNumberDetail.ProjectRunningId.ToString());
+                    number = number.Replace("{ProjectPaymentTypeRunningId}", runningNumberDetail.ProjectPaymentTypeRunningId.ToString());
+                    number = number.Replace("{ProjectFiscalRunningId}", runningNumberDetail.ProjectFiscalRunningId.ToString());
+                    number = number.Replace("{ProjectPaymentTypeFiscalRunningId}", runningNumberDetail.ProjectPaymentTypeFiscalRunningId.ToString());
+                    number = number.Replace("{PaymentTypeRunningId}", runningNumberDetail.PaymentTypeRunningId.ToString());
+                    number = number.Replace("{PaymentTypeFiscalRunningId}", runningNumberDetail.PaymentTypeFiscalRunningId.ToString());
+                    number = number.Replace("{FiscalRunningId}", runningNumberDetail.FiscalRunningId.ToString());
                 }
                 return number;
             }
